@@ -129,12 +129,12 @@ namespace IxriBex
         /// <summary>
         /// 危化品物品调查表进口
         /// </summary>
-        public IList<OperationStatement> OperationStatements { get; set; }
+        public IList<DjzRecord> OperationStatements { get; set; }
 
         /// <summary>
         /// 危化品物品调查表出口
         /// </summary>
-        public IList<InvestmentStatement> InvestmentStatements { get; set; }
+        public IList<DjzRecord> InvestmentStatements { get; set; }
 
         /// <summary>
         /// 药品物品调查表进口

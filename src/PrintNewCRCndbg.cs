@@ -190,7 +190,7 @@ namespace IxriBex
 
             // The serial number is made only once per report and is stored back on it. Later pages
             // and later print runs then reuse the same SN for the text and the barcode.
-            if (print == 0 && NewCRCndbg.SN.Length == 0)
+            if (print == 0 && string.IsNullOrEmpty(NewCRCndbg.SN))
             {
                 string getID = "NewCRCNDBG";
                 // The seed is the current time, its milliseconds and a fixed tag. The first 16 hex
@@ -461,7 +461,7 @@ namespace IxriBex
                         g.DrawLine(this.pen2, CmToPx(3.0), CmToPx(UseY), CmToPx(3.0), CmToPx(UseY + 0.6));
 
                         UseX = 3.0; Dwith = 6.0; DHigth = 0.6;
-                        g.DrawString(NewCRCndbg.OperationStatements[i].wuDJZnumQ, new Font("宋体", 9), System.Drawing.Brushes.Black,
+                        g.DrawString(NewCRCndbg.OperationStatements[i].DjzNumber, new Font("宋体", 9), System.Drawing.Brushes.Black,
                                      new System.Drawing.RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
                         g.DrawLine(pen2, CmToPx(8.8), CmToPx(UseY), CmToPx(8.8), CmToPx(UseY + 0.6));
 
@@ -533,7 +533,7 @@ namespace IxriBex
                         g.DrawLine(this.pen2, CmToPx(3.0), CmToPx(UseY), CmToPx(3.0), CmToPx(UseY + 0.6));
 
                         UseX = 3.0; Dwith = 6.0; DHigth = 0.6;
-                        g.DrawString(NewCRCndbg.OperationStatements[i].wuDJZnumQ, new Font("宋体", 9), System.Drawing.Brushes.Black,
+                        g.DrawString(NewCRCndbg.OperationStatements[i].DjzNumber, new Font("宋体", 9), System.Drawing.Brushes.Black,
                                      new System.Drawing.RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
 
                         g.DrawLine(pen2, CmToPx(8.8), CmToPx(UseY), CmToPx(8.8), CmToPx(UseY + 0.6));
@@ -610,7 +610,7 @@ namespace IxriBex
                         g.DrawLine(this.pen2, CmToPx(3.0), CmToPx(UseY), CmToPx(3.0), CmToPx(UseY + 0.6));
 
                         UseX = 3.0; Dwith = 6.0; DHigth = 0.6;
-                        g.DrawString(NewCRCndbg.InvestmentStatements[i].wuDJZnumQ, new Font("宋体", 9), System.Drawing.Brushes.Black,
+                        g.DrawString(NewCRCndbg.InvestmentStatements[i].DjzNumber, new Font("宋体", 9), System.Drawing.Brushes.Black,
                                      new System.Drawing.RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
 
                         g.DrawLine(pen2, CmToPx(8.8), CmToPx(UseY), CmToPx(8.8), CmToPx(UseY + 0.6));
@@ -681,7 +681,7 @@ namespace IxriBex
 
                         UseX = 3.0; Dwith = 6.0; DHigth = 0.6;
 
-                        g.DrawString(NewCRCndbg.InvestmentStatements[i].wuDJZnumQ, new Font("宋体", 9), System.Drawing.Brushes.Black,
+                        g.DrawString(NewCRCndbg.InvestmentStatements[i].DjzNumber, new Font("宋体", 9), System.Drawing.Brushes.Black,
                                      new System.Drawing.RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
 
                         g.DrawLine(pen2, CmToPx(8.8), CmToPx(UseY), CmToPx(8.8), CmToPx(UseY + 0.6));
@@ -815,7 +815,7 @@ namespace IxriBex
                     g.DrawString("实际活动总量(吨)", new Font("宋体", 9), System.Drawing.Brushes.Black,
                                  new System.Drawing.RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
                     UseX = 5.0; Dwith = 16.8; DHigth = 0.6;
-                    g.DrawString(NewCRCndbg.OperationRecords[i2].YJsjhdNum, new Font("宋体", 9), System.Drawing.Brushes.Black,
+                    g.DrawString(NewCRCndbg.OperationRecords[i2].ShipmentNumber, new Font("宋体", 9), System.Drawing.Brushes.Black,
                                  new System.Drawing.RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
 
                     g.DrawLine(this.pen2, CmToPx(10.3), CmToPx(UseY), CmToPx(10.3), CmToPx(UseY + 0.6));
@@ -825,7 +825,7 @@ namespace IxriBex
                     g.DrawString("活动类型", new Font("宋体", 9), System.Drawing.Brushes.Black,
                                  new System.Drawing.RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
                     string JKsj = "□进口；";
-                    if (NewCRCndbg.OperationRecords[i2].YJjinkou == "True")
+                    if (NewCRCndbg.OperationRecords[i2].ImportPort == "True")
                     {
                         JKsj = "■进口；";
                     }
@@ -844,17 +844,17 @@ namespace IxriBex
                     g.DrawString("存在形式（可多选）", new Font("宋体", 9), System.Drawing.Brushes.Black,
                                  new System.Drawing.RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
                     string CZwz = "□纯物质；";
-                    if (NewCRCndbg.OperationRecords[i2].YJchunwz == "True")
+                    if (NewCRCndbg.OperationRecords[i2].StorageLocation == "True")
                     {
                         CZwz = "■纯物质；";
                     }
                     string CZzpin = "□配制品；";
-                    if (NewCRCndbg.OperationRecords[i2].YJpeizp == "True")
+                    if (NewCRCndbg.OperationRecords[i2].Formulation == "True")
                     {
                         CZzpin = "■配制品；";
                     }
                     string CZwp = "□物品";
-                    if (NewCRCndbg.OperationRecords[i2].YJwupin == "True")
+                    if (NewCRCndbg.OperationRecords[i2].Goods == "True")
                     {
                         CZwp = "■物品";
                     }
@@ -872,14 +872,14 @@ namespace IxriBex
 
                     // Import details are drawn only when the import box is ticked ("True").
                     // Otherwise the production heading moves up.
-                    if (NewCRCndbg.OperationRecords[i2].YJjinkou == "True")
+                    if (NewCRCndbg.OperationRecords[i2].ImportPort == "True")
                     {
                         g.DrawLine(this.pen2, CmToPx(5.0), CmToPx(UseY), CmToPx(5.0), CmToPx(UseY + 1.8));
                         UseX = 1.8; Dwith = 16.8; DHigth = 0.6;
                         g.DrawString("进口总量（吨）", new Font("宋体", 9), System.Drawing.Brushes.Black,
                                      new System.Drawing.RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
                         UseX = 5.0; Dwith = 16.8; DHigth = 0.6;
-                        g.DrawString(NewCRCndbg.OperationRecords[i2].YJndjkZL, new Font("宋体", 9), System.Drawing.Brushes.Black,
+                        g.DrawString(NewCRCndbg.OperationRecords[i2].AnnualQuantityWeight, new Font("宋体", 9), System.Drawing.Brushes.Black,
                                      new System.Drawing.RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
 
                         g.DrawLine(this.pen2, CmToPx(8.0), CmToPx(UseY), CmToPx(8.0), CmToPx(UseY + 0.6));
@@ -889,7 +889,7 @@ namespace IxriBex
                         g.DrawString("进口总次数（次）", new Font("宋体", 9), System.Drawing.Brushes.Black,
                                      new System.Drawing.RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
                         UseX = 10.5; Dwith = 16.8; DHigth = 0.6;
-                        g.DrawString(NewCRCndbg.OperationRecords[i2].YJndjkCS, new Font("宋体", 9), System.Drawing.Brushes.Black,
+                        g.DrawString(NewCRCndbg.OperationRecords[i2].AnnualQuantityCount, new Font("宋体", 9), System.Drawing.Brushes.Black,
                                      new System.Drawing.RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
 
                         g.DrawLine(this.pen2, CmToPx(13.0), CmToPx(UseY), CmToPx(13.0), CmToPx(UseY + 0.6));
@@ -899,7 +899,7 @@ namespace IxriBex
                         g.DrawString(" 商品编码", new Font("宋体", 9), System.Drawing.Brushes.Black,
                                      new System.Drawing.RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
                         UseX = 15.0; Dwith = 16.8; DHigth = 0.6;
-                        g.DrawString(NewCRCndbg.OperationRecords[i2].YJspbm, new Font("宋体", 9), System.Drawing.Brushes.Black,
+                        g.DrawString(NewCRCndbg.OperationRecords[i2].ProductCode, new Font("宋体", 9), System.Drawing.Brushes.Black,
                                      new System.Drawing.RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
                         UseY = UseY + (DHigth);
                         g.DrawLine(this.pen2, CmToPx(1.8), CmToPx(UseY), CmToPx(18.3), CmToPx(UseY));
@@ -908,7 +908,7 @@ namespace IxriBex
                         g.DrawString("启运国（地区）", new Font("宋体", 9), System.Drawing.Brushes.Black,
                                      new System.Drawing.RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
                         UseX = 5.0; Dwith = 13.8; DHigth = 0.6;
-                        string qyg = NewCRCndbg.OperationRecords[i2].YJqiyunguo;
+                        string qyg = NewCRCndbg.OperationRecords[i2].DepartureCountry;
                         // Cut to 41 characters so the text stays on one line of the 13.8 cm cell.
                         if (qyg.Length > 41)
                         {
@@ -923,7 +923,7 @@ namespace IxriBex
                         g.DrawString("进口口岸关区", new Font("宋体", 9), System.Drawing.Brushes.Black,
                                      new System.Drawing.RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
                         UseX = 5.0; Dwith = 13.8; DHigth = 0.6;
-                        string jkk = NewCRCndbg.OperationRecords[i2].YJjinkouka;
+                        string jkk = NewCRCndbg.OperationRecords[i2].YJjinkoucode;
                         if (jkk.Length > 41)
                         {
                             jkk = jkk.Substring(0, 41);
@@ -947,7 +947,7 @@ namespace IxriBex
                         g.DrawString("生产总量（吨）", new Font("宋体", 9), System.Drawing.Brushes.Black,
                                      new System.Drawing.RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
                         UseX = 5.0; Dwith = 16.8; DHigth = 0.6;
-                        g.DrawString(NewCRCndbg.OperationRecords[i2].YJndscZL, new Font("宋体", 9), System.Drawing.Brushes.Black,
+                        g.DrawString(NewCRCndbg.OperationRecords[i2].AnnualProductionWeight, new Font("宋体", 9), System.Drawing.Brushes.Black,
                                      new System.Drawing.RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
 
                         g.DrawLine(pen2, CmToPx(8.0), CmToPx(UseY), CmToPx(8.0), CmToPx(UseY + 0.6));
@@ -967,7 +967,7 @@ namespace IxriBex
                         g.DrawString("生产次（批）数", new Font("宋体", 9), System.Drawing.Brushes.Black,
                                      new System.Drawing.RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
                         UseX = 15.5; Dwith = 16.8; DHigth = 0.6;
-                        g.DrawString(NewCRCndbg.OperationRecords[i2].YJshengcPi, new Font("宋体", 9), System.Drawing.Brushes.Black,
+                        g.DrawString(NewCRCndbg.OperationRecords[i2].ProductionBatch, new Font("宋体", 9), System.Drawing.Brushes.Black,
                                      new System.Drawing.RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
                         UseY = UseY + (DHigth);
                         g.DrawLine(pen2, CmToPx(1.8), CmToPx(UseY), CmToPx(18.3), CmToPx(UseY));
@@ -1000,14 +1000,14 @@ namespace IxriBex
                     g.DrawLine(this.pen2, CmToPx(1.8), CmToPx(UseY), CmToPx(18.3), CmToPx(UseY));
 
                     // An empty transfer total skips the transfer detail row.
-                    if (NewCRCndbg.OperationRecords[i2].YJzhuanyZL != "")
+                    if (NewCRCndbg.OperationRecords[i2].TransferWeight != "")
                     {
                         g.DrawLine(this.pen2, CmToPx(5.0), CmToPx(UseY), CmToPx(5.0), CmToPx(UseY + 0.6));
                         UseX = 1.8; Dwith = 16.8; DHigth = 0.6;
                         g.DrawString("转移总量（吨）", new Font("宋体", 9), System.Drawing.Brushes.Black,
                                      new System.Drawing.RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
                         UseX = 5.0; Dwith = 16.8; DHigth = 0.6;
-                        g.DrawString(NewCRCndbg.OperationRecords[i2].YJzhuanyZL, new Font("宋体", 9), System.Drawing.Brushes.Black,
+                        g.DrawString(NewCRCndbg.OperationRecords[i2].TransferWeight, new Font("宋体", 9), System.Drawing.Brushes.Black,
                                      new System.Drawing.RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
 
 
@@ -1018,7 +1018,7 @@ namespace IxriBex
                         g.DrawString(" 转移总次数（次）", new Font("宋体", 9), System.Drawing.Brushes.Black,
                                      new System.Drawing.RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
                         UseX = 12.8; Dwith = 16.8; DHigth = 0.6;
-                        g.DrawString(NewCRCndbg.OperationRecords[i2].YJzhuanyCS, new Font("宋体", 9), System.Drawing.Brushes.Black,
+                        g.DrawString(NewCRCndbg.OperationRecords[i2].TransferCount, new Font("宋体", 9), System.Drawing.Brushes.Black,
                                      new System.Drawing.RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
                         UseY = UseY + (DHigth);
                         g.DrawLine(this.pen2, CmToPx(1.8), CmToPx(UseY), CmToPx(18.3), CmToPx(UseY));
@@ -1031,9 +1031,9 @@ namespace IxriBex
                     UseY = UseY + (DHigth);
                     g.DrawLine(this.pen2, CmToPx(1.8), CmToPx(UseY), CmToPx(18.3), CmToPx(UseY));
 
-                    if (NewCRCndbg.OperationRecords[i2].YJzyjs != null)
+                    if (NewCRCndbg.OperationRecords[i2].Entries != null)
                     {
-                        int jjj = NewCRCndbg.OperationRecords[i2].YJzyjs.Count;
+                        int jjj = NewCRCndbg.OperationRecords[i2].Entries.Count;
                         if (jjj > 0)
                         {
                             UseX = 1.8; Dwith = 16.8; DHigth = 0.6;
@@ -1046,7 +1046,7 @@ namespace IxriBex
                             UseY = UseY + (DHigth);
                             g.DrawLine(this.pen2, CmToPx(1.8), CmToPx(UseY), CmToPx(18.3), CmToPx(UseY));
 
-                            jjj = NewCRCndbg.OperationRecords[i2].YJzyjs.Count;
+                            jjj = NewCRCndbg.OperationRecords[i2].Entries.Count;
                             for (int i = 0; i < jjj; i++)
                             {
                                 string iss = (i + 1).ToString();
@@ -1056,7 +1056,7 @@ namespace IxriBex
                                 g.DrawLine(this.pen2, CmToPx(3.0), CmToPx(UseY), CmToPx(3.0), CmToPx(UseY + 0.6));
 
                                 UseX = 3.0; Dwith = 8.3; DHigth = 0.6;
-                                string str = NewCRCndbg.OperationRecords[i2].YJzyjs[i].zyjsName;
+                                string str = NewCRCndbg.OperationRecords[i2].Entries[i].zyjsName;
                                 // Name, place and other text cells are cut to a fixed number of
                                 // characters so each row stays 0.6 cm tall.
                                 if (str.Length > 25)
@@ -1069,7 +1069,7 @@ namespace IxriBex
                                 g.DrawLine(pen2, CmToPx(11.0), CmToPx(UseY), CmToPx(11.0), CmToPx(UseY + 0.6));
 
                                 UseX = 11.0; Dwith = 8.0; DHigth = 0.6;
-                                string strr = NewCRCndbg.OperationRecords[i2].YJzyjs[i].zyjsDi;
+                                string strr = NewCRCndbg.OperationRecords[i2].Entries[i].District;
                                 if (strr.Length > 11)
                                 {
                                     strr = strr.Substring(0, 11);
@@ -1080,13 +1080,13 @@ namespace IxriBex
                                 g.DrawLine(pen2, CmToPx(14.5), CmToPx(UseY), CmToPx(14.5), CmToPx(UseY + 0.6));
 
                                 UseX = 14.5; Dwith = 8.0; DHigth = 0.6;
-                                g.DrawString(NewCRCndbg.OperationRecords[i2].YJzyjs[i].zyjsJsl, new Font("宋体", 9), System.Drawing.Brushes.Black,
+                                g.DrawString(NewCRCndbg.OperationRecords[i2].Entries[i].Grade, new Font("宋体", 9), System.Drawing.Brushes.Black,
                                              new System.Drawing.RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
 
                                 g.DrawLine(pen2, CmToPx(16.5), CmToPx(UseY), CmToPx(16.5), CmToPx(UseY + 0.6));
 
                                 UseX = 16.5; Dwith = 8.0; DHigth = 0.6;
-                                g.DrawString(NewCRCndbg.OperationRecords[i2].YJzyjs[i].zyjsType, new Font("宋体", 9), System.Drawing.Brushes.Black,
+                                g.DrawString(NewCRCndbg.OperationRecords[i2].Entries[i].zyjsType, new Font("宋体", 9), System.Drawing.Brushes.Black,
                                              new System.Drawing.RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
 
                                 UseY = UseY + (DHigth);
@@ -1157,7 +1157,7 @@ namespace IxriBex
                     g.DrawString("登记证号", new Font("宋体", 9), System.Drawing.Brushes.Black,
                                  new System.Drawing.RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
                     UseX = 5.0; Dwith = 10.0; DHigth = 0.6;
-                    g.DrawString(NewCRCndbg.InvestmentRecords[i3].YCDJZnumQ, new Font("宋体", 9), System.Drawing.Brushes.Black,
+                    g.DrawString(NewCRCndbg.InvestmentRecords[i3].RegistrationCertNumberQ, new Font("宋体", 9), System.Drawing.Brushes.Black,
                                  new System.Drawing.RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
 
                     g.DrawLine(pen2, CmToPx(10.3), CmToPx(UseY), CmToPx(10.3), CmToPx(UseY + 0.6));
@@ -1167,7 +1167,7 @@ namespace IxriBex
                     g.DrawString("管理类别", new Font("宋体", 9), System.Drawing.Brushes.Black,
                                  new System.Drawing.RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
                     string GLlb = "□危险类；";
-                    if (NewCRCndbg.InvestmentRecords[i3].YCweixianl == "True")
+                    if (NewCRCndbg.InvestmentRecords[i3].HazardLevel == "True")
                     {
                         GLlb = "■危险类；";
                     }
@@ -1177,7 +1177,7 @@ namespace IxriBex
                                  new System.Drawing.RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
 
                     string GLlbb = "□重点环境管理危险类";
-                    if (NewCRCndbg.InvestmentRecords[i3].YCzdhjgl == "True")
+                    if (NewCRCndbg.InvestmentRecords[i3].MajorHazardManagement == "True")
                     {
                         GLlbb = "■重点环境管理危险类";
                     }
@@ -1212,7 +1212,7 @@ namespace IxriBex
                     g.DrawString("法定代表人", new Font("宋体", 9), System.Drawing.Brushes.Black,
                                  new System.Drawing.RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
                     UseX = 4.5; Dwith = 14.3; DHigth = 0.6;
-                    g.DrawString(NewCRCndbg.InvestmentRecords[i3].YCfddbr, new Font("宋体", 9), System.Drawing.Brushes.Black,
+                    g.DrawString(NewCRCndbg.InvestmentRecords[i3].LegalRepresentative, new Font("宋体", 9), System.Drawing.Brushes.Black,
                                  new System.Drawing.RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
                     UseY = UseY + (DHigth);
                     g.DrawLine(this.pen2, CmToPx(1.8), CmToPx(UseY), CmToPx(18.3), CmToPx(UseY));
@@ -1221,7 +1221,7 @@ namespace IxriBex
                     g.DrawString("登记用途", new Font("宋体", 9), System.Drawing.Brushes.Black,
                                  new System.Drawing.RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
                     UseX = 4.5; Dwith = 14.3; DHigth = 0.6;
-                    g.DrawString(NewCRCndbg.InvestmentRecords[i3].YCdjyt, new Font("宋体", 9), System.Drawing.Brushes.Black,
+                    g.DrawString(NewCRCndbg.InvestmentRecords[i3].RegistrationPurpose, new Font("宋体", 9), System.Drawing.Brushes.Black,
                                  new System.Drawing.RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
                     UseY = UseY + (DHigth);
                     g.DrawLine(this.pen2, CmToPx(1.8), CmToPx(UseY), CmToPx(18.3), CmToPx(UseY));
@@ -1237,7 +1237,7 @@ namespace IxriBex
                     g.DrawString("实际活动总量(吨)", new Font("宋体", 9), System.Drawing.Brushes.Black,
                                  new System.Drawing.RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
                     UseX = 5.0; Dwith = 16.8; DHigth = 0.6;
-                    g.DrawString(NewCRCndbg.InvestmentRecords[i3].YCsjhdNum, new Font("宋体", 9), System.Drawing.Brushes.Black,
+                    g.DrawString(NewCRCndbg.InvestmentRecords[i3].DeliveryOrderNumber, new Font("宋体", 9), System.Drawing.Brushes.Black,
                                  new System.Drawing.RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
 
                     g.DrawLine(this.pen2, CmToPx(10.3), CmToPx(UseY), CmToPx(10.3), CmToPx(UseY + 0.6));
@@ -1247,7 +1247,7 @@ namespace IxriBex
                     g.DrawString("活动类型", new Font("宋体", 9), System.Drawing.Brushes.Black,
                                  new System.Drawing.RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
                     string JKsj = "□进口；";
-                    if (NewCRCndbg.InvestmentRecords[i3].YCjinkou == "True")
+                    if (NewCRCndbg.InvestmentRecords[i3].ImportVolume == "True")
                     {
                         JKsj = "■进口；";
                     }
@@ -1267,7 +1267,7 @@ namespace IxriBex
                                  new System.Drawing.RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
 
                     Dwith = 13.8;
-                    string ssshdyt = NewCRCndbg.InvestmentRecords[i3].YCsjhdyt;
+                    string ssshdyt = NewCRCndbg.InvestmentRecords[i3].DeliveryPurpose;
                     // Cut to 123 characters, about two lines of the 13.8 cm by 1.2 cm cell.
                     if (ssshdyt.Length > 123)
                     {
@@ -1282,12 +1282,12 @@ namespace IxriBex
                     g.DrawString("存在形式（可多选）", new Font("宋体", 9), System.Drawing.Brushes.Black,
                                  new System.Drawing.RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
                     string CZwz = "□纯物质；";
-                    if (NewCRCndbg.InvestmentRecords[i3].YCchunwz == "True")
+                    if (NewCRCndbg.InvestmentRecords[i3].StorageLocation == "True")
                     {
                         CZwz = "■纯物质；";
                     }
                     string CZzpin = "□配制品；";
-                    if (NewCRCndbg.InvestmentRecords[i3].YCpeizp == "True")
+                    if (NewCRCndbg.InvestmentRecords[i3].Configuration == "True")
                     {
                         CZzpin = "■配制品；";
                     }
@@ -1302,10 +1302,11 @@ namespace IxriBex
                     UseY = UseY + (DHigth);
                     g.DrawLine(this.pen2, CmToPx(1.8), CmToPx(UseY), CmToPx(18.3), CmToPx(UseY));
 
-                    // YCjkjl, YCscjl and YCzyjl must be non-null, or Count throws.
-                    int jjk = NewCRCndbg.InvestmentRecords[i3].YCjkjl.Count;
-                    int jsc = NewCRCndbg.InvestmentRecords[i3].YCscjl.Count;
-                    int jzy = NewCRCndbg.InvestmentRecords[i3].YCzyjl.Count;
+                    // ImportRecords, ProductionRecords and UsageRecords must be non-null, or Count
+                    // throws.
+                    int jjk = NewCRCndbg.InvestmentRecords[i3].ImportRecords.Count;
+                    int jsc = NewCRCndbg.InvestmentRecords[i3].ProductionRecords.Count;
+                    int jzy = NewCRCndbg.InvestmentRecords[i3].UsageRecords.Count;
 
                     UseX = 1.8; Dwith = 10.0; DHigth = 0.6;
                     g.DrawString("2.1 进口活动记录", new Font("宋体", 10, FontStyle.Bold), System.Drawing.Brushes.Black,
@@ -1346,19 +1347,19 @@ namespace IxriBex
 
                             UseX = 3.0; Dwith = 2.5; DHigth = 0.6;
                             // Every log date must be in "year-month-day" form with three parts.
-                            string[] jkjlTime = NewCRCndbg.InvestmentRecords[i3].YCjkjl[i].jkjlTime.Split(new char[] { '-' });
+                            string[] jkjlTime = NewCRCndbg.InvestmentRecords[i3].ImportRecords[i].jkjlTime.Split(new char[] { '-' });
                             string date = jkjlTime[0] + "年" + jkjlTime[1] + "月" + jkjlTime[2] + "日";
                             g.DrawString(date, new Font("宋体", 9), System.Drawing.Brushes.Black,
                                          new System.Drawing.RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
                             g.DrawLine(pen2, CmToPx(5.5), CmToPx(UseY), CmToPx(5.5), CmToPx(UseY + 0.6));
 
                             UseX = 5.5; Dwith = 1.7; DHigth = 0.6;
-                            g.DrawString(NewCRCndbg.InvestmentRecords[i3].YCjkjl[i].jkjlNum, new Font("宋体", 9), System.Drawing.Brushes.Black,
+                            g.DrawString(NewCRCndbg.InvestmentRecords[i3].ImportRecords[i].Number, new Font("宋体", 9), System.Drawing.Brushes.Black,
                                          new System.Drawing.RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
                             g.DrawLine(pen2, CmToPx(7.2), CmToPx(UseY), CmToPx(7.2), CmToPx(UseY + 0.6));
 
                             UseX = 7.2; Dwith = 5.4; DHigth = 0.6;
-                            string qygd = NewCRCndbg.InvestmentRecords[i3].YCjkjl[i].jkjlRegion;
+                            string qygd = NewCRCndbg.InvestmentRecords[i3].ImportRecords[i].jkjlRegion;
                             if (qygd.Length > 16)
                             {
                                 qygd = qygd.Substring(0, 16);
@@ -1368,12 +1369,12 @@ namespace IxriBex
                             g.DrawLine(pen2, CmToPx(12.6), CmToPx(UseY), CmToPx(12.6), CmToPx(UseY + 0.6));
 
                             UseX = 12.6; Dwith = 2.9; DHigth = 0.6;
-                            g.DrawString(NewCRCndbg.InvestmentRecords[i3].YCjkjl[i].jkjlJKka, new Font("宋体", 9), System.Drawing.Brushes.Black,
+                            g.DrawString(NewCRCndbg.InvestmentRecords[i3].ImportRecords[i].Remark, new Font("宋体", 9), System.Drawing.Brushes.Black,
                                          new System.Drawing.RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
                             g.DrawLine(pen2, CmToPx(15.5), CmToPx(UseY), CmToPx(15.5), CmToPx(UseY + 0.6));
 
                             UseX = 15.5; Dwith = 3.2; DHigth = 0.6;
-                            g.DrawString(NewCRCndbg.InvestmentRecords[i3].YCjkjl[i].jkjlSpbm, new Font("宋体", 9), System.Drawing.Brushes.Black,
+                            g.DrawString(NewCRCndbg.InvestmentRecords[i3].ImportRecords[i].ItemCode, new Font("宋体", 9), System.Drawing.Brushes.Black,
                                          new System.Drawing.RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
 
                             UseY = UseY + (DHigth);
@@ -1384,7 +1385,7 @@ namespace IxriBex
                                      new System.Drawing.RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
                         g.DrawLine(this.pen2, CmToPx(3.0), CmToPx(UseY), CmToPx(3.0), CmToPx(UseY + 0.6));
                         UseX = 3.0; Dwith = 10.0; DHigth = 0.6;
-                        g.DrawString("全年共进口" + NewCRCndbg.InvestmentRecords[i3].YCjkzl + "吨", new Font("宋体", 9), System.Drawing.Brushes.Black,
+                        g.DrawString("全年共进口" + NewCRCndbg.InvestmentRecords[i3].ImportType + "吨", new Font("宋体", 9), System.Drawing.Brushes.Black,
                                      new System.Drawing.RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
                         UseY = UseY + (DHigth);
                         g.DrawLine(this.pen2, CmToPx(1.8), CmToPx(UseY), CmToPx(18.3), CmToPx(UseY));
@@ -1435,7 +1436,7 @@ namespace IxriBex
                             g.DrawLine(this.pen2, CmToPx(3.0), CmToPx(UseY), CmToPx(3.0), CmToPx(UseY + 0.6));
 
                             UseX = 3.0; Dwith = 2.5; DHigth = 0.6;
-                            string[] jkjlTime = NewCRCndbg.InvestmentRecords[i3].YCscjl[i].scjlSTime.Split(new char[] { '-' });
+                            string[] jkjlTime = NewCRCndbg.InvestmentRecords[i3].ProductionRecords[i].scjlSTime.Split(new char[] { '-' });
                             string date = jkjlTime[0] + "年" + jkjlTime[1] + "月" + jkjlTime[2] + "日";
                             g.DrawString(date, new Font("宋体", 9), System.Drawing.Brushes.Black,
                                          new System.Drawing.RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
@@ -1443,19 +1444,19 @@ namespace IxriBex
                             g.DrawLine(pen2, CmToPx(5.5), CmToPx(UseY), CmToPx(5.5), CmToPx(UseY + 0.6));
 
                             UseX = 5.5; Dwith = 2.0; DHigth = 0.6;
-                            g.DrawString(NewCRCndbg.InvestmentRecords[i3].YCscjl[i].scjlTians, new Font("宋体", 9), System.Drawing.Brushes.Black,
+                            g.DrawString(NewCRCndbg.InvestmentRecords[i3].ProductionRecords[i].scjlTians, new Font("宋体", 9), System.Drawing.Brushes.Black,
                                          new System.Drawing.RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
 
                             g.DrawLine(pen2, CmToPx(7.5), CmToPx(UseY), CmToPx(7.5), CmToPx(UseY + 0.6));
 
                             UseX = 7.5; Dwith = 2.0; DHigth = 0.6;
-                            g.DrawString(NewCRCndbg.InvestmentRecords[i3].YCscjl[i].scjlNum, new Font("宋体", 9), System.Drawing.Brushes.Black,
+                            g.DrawString(NewCRCndbg.InvestmentRecords[i3].ProductionRecords[i].scjlNum, new Font("宋体", 9), System.Drawing.Brushes.Black,
                                          new System.Drawing.RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
 
                             g.DrawLine(pen2, CmToPx(9.5), CmToPx(UseY), CmToPx(9.5), CmToPx(UseY + 0.6));
 
                             UseX = 9.5; Dwith = 9.0; DHigth = 0.6;
-                            string ddd = NewCRCndbg.InvestmentRecords[i3].YCscjl[i].scjlRemark;
+                            string ddd = NewCRCndbg.InvestmentRecords[i3].ProductionRecords[i].scjlRemark;
                             if (ddd.Length > 27)
                             {
                                 ddd = ddd.Substring(0, 27);
@@ -1470,7 +1471,7 @@ namespace IxriBex
                                      new System.Drawing.RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
                         g.DrawLine(this.pen2, CmToPx(3.0), CmToPx(UseY), CmToPx(3.0), CmToPx(UseY + 0.6));
                         UseX = 3.0; Dwith = 10.0; DHigth = 0.6;
-                        g.DrawString("全年共生产" + NewCRCndbg.InvestmentRecords[i3].YCsczl + "吨；生产" + NewCRCndbg.InvestmentRecords[i3].YCscts + "天", new Font("宋体", 9), System.Drawing.Brushes.Black,
+                        g.DrawString("全年共生产" + NewCRCndbg.InvestmentRecords[i3].ProductionType + "吨；生产" + NewCRCndbg.InvestmentRecords[i3].ProductionDays + "天", new Font("宋体", 9), System.Drawing.Brushes.Black,
                                      new System.Drawing.RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
                         UseY = UseY + (DHigth);
                         g.DrawLine(this.pen2, CmToPx(1.8), CmToPx(UseY), CmToPx(18.3), CmToPx(UseY));
@@ -1529,14 +1530,14 @@ namespace IxriBex
                             g.DrawLine(this.pen2, CmToPx(3.0), CmToPx(UseY), CmToPx(3.0), CmToPx(UseY + 0.6));
 
                             UseX = 3.0; Dwith = 2.5; DHigth = 0.6;
-                            string[] jkjlTime = NewCRCndbg.InvestmentRecords[i3].YCzyjl[i].zyjlTime.Split(new char[] { '-' });
+                            string[] jkjlTime = NewCRCndbg.InvestmentRecords[i3].UsageRecords[i].zyjlTime.Split(new char[] { '-' });
                             string date = jkjlTime[0] + "年" + jkjlTime[1] + "月" + jkjlTime[2] + "日";
                             g.DrawString(date, new Font("宋体", 9), System.Drawing.Brushes.Black,
                                          new System.Drawing.RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
                             g.DrawLine(pen2, CmToPx(5.5), CmToPx(UseY), CmToPx(5.5), CmToPx(UseY + 0.6));
 
                             UseX = 5.5; Dwith = 6.7; DHigth = 0.6;
-                            string jsdws = NewCRCndbg.InvestmentRecords[i3].YCzyjl[i].zyjlReceive;
+                            string jsdws = NewCRCndbg.InvestmentRecords[i3].UsageRecords[i].zyjlReceive;
                             if (jsdws.Length > 20)
                             {
                                 jsdws = jsdws.Substring(0, 20);
@@ -1546,7 +1547,7 @@ namespace IxriBex
                             g.DrawLine(pen2, CmToPx(12.0), CmToPx(UseY), CmToPx(12.0), CmToPx(UseY + 0.6));
 
                             UseX = 12.0; Dwith = 3.2; DHigth = 0.6;
-                            string ssd = NewCRCndbg.InvestmentRecords[i3].YCzyjl[i].zyjlDi;
+                            string ssd = NewCRCndbg.InvestmentRecords[i3].UsageRecords[i].District;
                             if (ssd.Length > 9)
                             {
                                 ssd = ssd.Substring(0, 9);
@@ -1557,12 +1558,12 @@ namespace IxriBex
                             g.DrawLine(pen2, CmToPx(14.95), CmToPx(UseY), CmToPx(14.95), CmToPx(UseY + 0.6));
 
                             UseX = 15.0; Dwith = 1.6; DHigth = 0.6;
-                            g.DrawString(NewCRCndbg.InvestmentRecords[i3].YCzyjl[i].zyjlNum, new Font("宋体", 9), System.Drawing.Brushes.Black,
+                            g.DrawString(NewCRCndbg.InvestmentRecords[i3].UsageRecords[i].SerialNumber, new Font("宋体", 9), System.Drawing.Brushes.Black,
                                          new System.Drawing.RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
                             g.DrawLine(pen2, CmToPx(16.6), CmToPx(UseY), CmToPx(16.6), CmToPx(UseY + 0.6));
 
                             UseX = 16.6; Dwith = 3.2; DHigth = 0.6;
-                            g.DrawString(NewCRCndbg.InvestmentRecords[i3].YCzyjl[i].zyjlQylx, new Font("宋体", 9), System.Drawing.Brushes.Black,
+                            g.DrawString(NewCRCndbg.InvestmentRecords[i3].UsageRecords[i].EnterpriseType, new Font("宋体", 9), System.Drawing.Brushes.Black,
                                          new System.Drawing.RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
 
                             UseY = UseY + (DHigth);
@@ -1573,7 +1574,7 @@ namespace IxriBex
                                      new System.Drawing.RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
                         g.DrawLine(this.pen2, CmToPx(3.0), CmToPx(UseY), CmToPx(3.0), CmToPx(UseY + 0.6));
                         UseX = 3.0; Dwith = 10.0; DHigth = 0.6;
-                         g.DrawString("全年共转移" + NewCRCndbg.InvestmentRecords[i3].YCzyzl + "吨", new Font("宋体", 9), System.Drawing.Brushes.Black,
+                         g.DrawString("全年共转移" + NewCRCndbg.InvestmentRecords[i3].UsageType + "吨", new Font("宋体", 9), System.Drawing.Brushes.Black,
                                      new System.Drawing.RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
                         UseY = UseY + (DHigth);
                         g.DrawLine(this.pen2, CmToPx(1.8), CmToPx(UseY), CmToPx(18.3), CmToPx(UseY));
@@ -1635,7 +1636,7 @@ namespace IxriBex
                         SCfs = "■实测；";
                     }
                     string GZsj = "□估测";
-                    if (NewCRCndbg.InvestmentRecords[i3].YCkqblguce == "True")
+                    if (NewCRCndbg.InvestmentRecords[i3].AirEmissionRule == "True")
                     {
                         GZsj = "■估测";
                     }
@@ -1645,7 +1646,7 @@ namespace IxriBex
                     g.DrawLine(this.pen2, CmToPx(8.0), CmToPx(UseY), CmToPx(8.0), CmToPx(UseY + 0.6));
 
                     UseX = 8.1; Dwith = 10.0; DHigth = 0.6;
-                    g.DrawString(NewCRCndbg.InvestmentRecords[i3].YCkqblppm + "毫克/立方米", new Font("宋体", 9), System.Drawing.Brushes.Black,
+                    g.DrawString(NewCRCndbg.InvestmentRecords[i3].AirEmissionPpm + "毫克/立方米", new Font("宋体", 9), System.Drawing.Brushes.Black,
                                  new System.Drawing.RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
 
                     UseY = UseY + (DHigth);
@@ -1656,7 +1657,7 @@ namespace IxriBex
                                  new System.Drawing.RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
                     UseY = UseY + 0.5;
                     UseX = 1.8; Dwith = 16.8; DHigth = 1.5;
-                    g.DrawString(NewCRCndbg.InvestmentRecords[i3].YCkqblqk, new Font("宋体", 9), System.Drawing.Brushes.Black,
+                    g.DrawString(NewCRCndbg.InvestmentRecords[i3].AirEmissionStatus, new Font("宋体", 9), System.Drawing.Brushes.Black,
                                  new System.Drawing.RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat5);
                     UseY = UseY + (DHigth);
                     g.DrawLine(this.pen2, CmToPx(1.8), CmToPx(UseY), CmToPx(18.3), CmToPx(UseY));
@@ -1674,12 +1675,12 @@ namespace IxriBex
                     g.DrawString("废气中的量：", new Font("宋体", 9), System.Drawing.Brushes.Black,
                                  new System.Drawing.RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
                     string SCfs1 = "□实测；";
-                    if (NewCRCndbg.InvestmentRecords[i3].YCfqshice == "True")
+                    if (NewCRCndbg.InvestmentRecords[i3].ExhaustAmount == "True")
                     {
                         SCfs1 = "■实测；";
                     }
                     string GZsj1 = "□估测";
-                    if (NewCRCndbg.InvestmentRecords[i3].YCfqguce == "True")
+                    if (NewCRCndbg.InvestmentRecords[i3].ExhaustRule == "True")
                     {
                         GZsj1 = "■估测";
                     }
@@ -1689,7 +1690,7 @@ namespace IxriBex
                     g.DrawLine(this.pen2, CmToPx(8.0), CmToPx(UseY), CmToPx(8.0), CmToPx(UseY + 0.6));
 
                     UseX = 8.1; Dwith = 10.0; DHigth = 0.6;
-                    g.DrawString(NewCRCndbg.InvestmentRecords[i3].YCfqNum + "千克", new Font("宋体", 9), System.Drawing.Brushes.Black,
+                    g.DrawString(NewCRCndbg.InvestmentRecords[i3].ExhaustCount + "千克", new Font("宋体", 9), System.Drawing.Brushes.Black,
                                  new System.Drawing.RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
                     g.DrawLine(this.pen2, CmToPx(11.0), CmToPx(UseY), CmToPx(11.0), CmToPx(UseY + 0.6));
 
@@ -1699,7 +1700,7 @@ namespace IxriBex
                     g.DrawLine(this.pen2, CmToPx(13.5), CmToPx(UseY), CmToPx(13.5), CmToPx(UseY + 0.6));
 
                     UseX = 13.6; Dwith = 10.0; DHigth = 0.6;
-                    g.DrawString(NewCRCndbg.InvestmentRecords[i3].YCfqxwznd + "毫克/立方米", new Font("宋体", 9), System.Drawing.Brushes.Black,
+                    g.DrawString(NewCRCndbg.InvestmentRecords[i3].ExhaustConcentration + "毫克/立方米", new Font("宋体", 9), System.Drawing.Brushes.Black,
                                  new System.Drawing.RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
                     UseY = UseY + (DHigth);
                     g.DrawLine(this.pen2, CmToPx(1.8), CmToPx(UseY), CmToPx(18.3), CmToPx(UseY));
@@ -1709,12 +1710,12 @@ namespace IxriBex
                     g.DrawString("外排废水中的总量：", new Font("宋体", 9), System.Drawing.Brushes.Black,
                                  new System.Drawing.RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
                     string SCfs2 = "□实测；";
-                    if (NewCRCndbg.InvestmentRecords[i3].YCwpfsshice == "True")
+                    if (NewCRCndbg.InvestmentRecords[i3].SolidWasteAmount == "True")
                     {
                         SCfs2 = "■实测；";
                     }
                     string GZsj2 = "□估测";
-                    if (NewCRCndbg.InvestmentRecords[i3].YCwpfsguce == "True")
+                    if (NewCRCndbg.InvestmentRecords[i3].SolidWasteRule == "True")
                     {
                         GZsj2 = "■估测";
                     }
@@ -1724,7 +1725,7 @@ namespace IxriBex
                     g.DrawLine(this.pen2, CmToPx(8.0), CmToPx(UseY), CmToPx(8.0), CmToPx(UseY + 0.6));
 
                     UseX = 8.1; Dwith = 10.0; DHigth = 0.6;
-                    g.DrawString(NewCRCndbg.InvestmentRecords[i3].YCwpfsNum + "千克", new Font("宋体", 9), System.Drawing.Brushes.Black,
+                    g.DrawString(NewCRCndbg.InvestmentRecords[i3].SolidWasteCount + "千克", new Font("宋体", 9), System.Drawing.Brushes.Black,
                                  new System.Drawing.RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
                     g.DrawLine(this.pen2, CmToPx(11.0), CmToPx(UseY), CmToPx(11.0), CmToPx(UseY + 0.6));
 
@@ -1734,7 +1735,7 @@ namespace IxriBex
                     g.DrawLine(this.pen2, CmToPx(13.5), CmToPx(UseY), CmToPx(13.5), CmToPx(UseY + 0.6));
 
                     UseX = 13.6; Dwith = 10.0; DHigth = 0.6;
-                    g.DrawString(NewCRCndbg.InvestmentRecords[i3].YCwpfsxwznd + "%", new Font("宋体", 9), System.Drawing.Brushes.Black,
+                    g.DrawString(NewCRCndbg.InvestmentRecords[i3].SolidWasteConcentration + "%", new Font("宋体", 9), System.Drawing.Brushes.Black,
                                  new System.Drawing.RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
                     UseY = UseY + (DHigth);
                     g.DrawLine(this.pen2, CmToPx(1.8), CmToPx(UseY), CmToPx(18.3), CmToPx(UseY));
@@ -1746,7 +1747,7 @@ namespace IxriBex
                     g.DrawLine(this.pen2, CmToPx(5.0), CmToPx(UseY), CmToPx(5.0), CmToPx(UseY + 0.6));
 
                     UseX = 5.2; Dwith = 16.0; DHigth = 0.6;
-                    g.DrawString(NewCRCndbg.InvestmentRecords[i3].YCfsqux + " " + NewCRCndbg.InvestmentRecords[i3].YCfsclc, new Font("宋体", 9), System.Drawing.Brushes.Black,
+                    g.DrawString(NewCRCndbg.InvestmentRecords[i3].WastewaterArea + " " + NewCRCndbg.InvestmentRecords[i3].WastewaterTreatment, new Font("宋体", 9), System.Drawing.Brushes.Black,
                                  new System.Drawing.RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
                     UseY = UseY + (DHigth);
                     g.DrawLine(this.pen2, CmToPx(1.8), CmToPx(UseY), CmToPx(18.3), CmToPx(UseY));
@@ -1761,7 +1762,7 @@ namespace IxriBex
                         SCfs3 = "■实测；";
                     }
                     string GZsj3 = "□估测";
-                    if (NewCRCndbg.InvestmentRecords[i3].YCgfguce == "True")
+                    if (NewCRCndbg.InvestmentRecords[i3].FilterRule == "True")
                     {
                         GZsj3 = "■估测";
                     }
@@ -1771,7 +1772,7 @@ namespace IxriBex
                     g.DrawLine(this.pen2, CmToPx(8.0), CmToPx(UseY), CmToPx(8.0), CmToPx(UseY + 0.6));
 
                     UseX = 8.1; Dwith = 10.0; DHigth = 0.6;
-                    g.DrawString(NewCRCndbg.InvestmentRecords[i3].YCgfNum + "千克", new Font("宋体", 9), System.Drawing.Brushes.Black,
+                    g.DrawString(NewCRCndbg.InvestmentRecords[i3].FilterCount + "千克", new Font("宋体", 9), System.Drawing.Brushes.Black,
                                  new System.Drawing.RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
                     UseY = UseY + (DHigth);
                     g.DrawLine(this.pen2, CmToPx(1.8), CmToPx(UseY), CmToPx(18.3), CmToPx(UseY));
@@ -1781,12 +1782,12 @@ namespace IxriBex
                     g.DrawString("厂外转移固废中的总量：", new Font("宋体", 9), System.Drawing.Brushes.Black,
                                  new System.Drawing.RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
                     string SCfs4 = "□实测；";
-                    if (NewCRCndbg.InvestmentRecords[i3].YCcwgfshice == "True")
+                    if (NewCRCndbg.InvestmentRecords[i3].TailingAmount == "True")
                     {
                         SCfs4 = "■实测；";
                     }
                     string GZsj4 = "□估测";
-                    if (NewCRCndbg.InvestmentRecords[i3].YCcwgfguce == "True")
+                    if (NewCRCndbg.InvestmentRecords[i3].TailingRule == "True")
                     {
                         GZsj4 = "■估测";
                     }
@@ -1796,7 +1797,7 @@ namespace IxriBex
                     g.DrawLine(this.pen2, CmToPx(8.0), CmToPx(UseY), CmToPx(8.0), CmToPx(UseY + 0.6));
 
                     UseX = 8.1; Dwith = 10.0; DHigth = 0.6;
-                    g.DrawString(NewCRCndbg.InvestmentRecords[i3].YCcwgfNum + "千克", new Font("宋体", 9), System.Drawing.Brushes.Black,
+                    g.DrawString(NewCRCndbg.InvestmentRecords[i3].TailingCount + "千克", new Font("宋体", 9), System.Drawing.Brushes.Black,
                                  new System.Drawing.RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
                     g.DrawLine(this.pen2, CmToPx(11.0), CmToPx(UseY), CmToPx(11.0), CmToPx(UseY + 0.6));
 
@@ -1806,7 +1807,7 @@ namespace IxriBex
                     g.DrawLine(this.pen2, CmToPx(13.5), CmToPx(UseY), CmToPx(13.5), CmToPx(UseY + 0.6));
 
                     UseX = 13.6; Dwith = 10.0; DHigth = 0.6;
-                    g.DrawString(NewCRCndbg.InvestmentRecords[i3].YCcwgfxwznd + "%", new Font("宋体", 9), System.Drawing.Brushes.Black,
+                    g.DrawString(NewCRCndbg.InvestmentRecords[i3].TailingConcentration + "%", new Font("宋体", 9), System.Drawing.Brushes.Black,
                                  new System.Drawing.RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
                     UseY = UseY + (DHigth);
                     g.DrawLine(this.pen2, CmToPx(1.8), CmToPx(UseY), CmToPx(18.3), CmToPx(UseY));
@@ -1818,7 +1819,7 @@ namespace IxriBex
                     g.DrawLine(this.pen2, CmToPx(5.0), CmToPx(UseY), CmToPx(5.0), CmToPx(UseY + 0.6));
 
                     UseX = 5.2; Dwith = 16.0; DHigth = 0.6;
-                    g.DrawString(NewCRCndbg.InvestmentRecords[i3].YCcwgfjsdw, new Font("宋体", 9), System.Drawing.Brushes.Black,
+                    g.DrawString(NewCRCndbg.InvestmentRecords[i3].TailingUnit, new Font("宋体", 9), System.Drawing.Brushes.Black,
                                  new System.Drawing.RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
                     UseY = UseY + (DHigth);
                     g.DrawLine(this.pen2, CmToPx(1.8), CmToPx(UseY), CmToPx(18.3), CmToPx(UseY));
@@ -1829,7 +1830,7 @@ namespace IxriBex
                                  new System.Drawing.RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
                     UseY = UseY + 0.5;
                     UseX = 1.8; Dwith = 16.8; DHigth = 1.5;
-                    g.DrawString(NewCRCndbg.InvestmentRecords[i3].YChjpfsm, new Font("宋体", 9), System.Drawing.Brushes.Black,
+                    g.DrawString(NewCRCndbg.InvestmentRecords[i3].EnvironmentalDescription, new Font("宋体", 9), System.Drawing.Brushes.Black,
                                  new System.Drawing.RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat5);
                     UseY = UseY + (DHigth);
                     g.DrawLine(this.pen2, CmToPx(1.8), CmToPx(UseY), CmToPx(18.3), CmToPx(UseY));
@@ -1842,7 +1843,7 @@ namespace IxriBex
                     g.DrawLine(this.pen2, CmToPx(1.8), CmToPx(UseY), CmToPx(18.3), CmToPx(UseY));
 
                     UseX = 1.8; Dwith = 16.8; DHigth = 2.2;
-                    g.DrawString(NewCRCndbg.InvestmentRecords[i3].YCshijiyx, new Font("宋体", 9), System.Drawing.Brushes.Black,
+                    g.DrawString(NewCRCndbg.InvestmentRecords[i3].ActualEfficiency, new Font("宋体", 9), System.Drawing.Brushes.Black,
                                  new System.Drawing.RectangleF(CmToPx(UseX), CmToPx(UseY + 0.05), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat5);
                     UseY = UseY + (DHigth);
                     g.DrawLine(this.pen2, CmToPx(1.8), CmToPx(UseY), CmToPx(18.3), CmToPx(UseY));
@@ -1855,7 +1856,7 @@ namespace IxriBex
                     g.DrawLine(this.pen2, CmToPx(1.8), CmToPx(UseY), CmToPx(18.3), CmToPx(UseY));
 
                     UseX = 1.8; Dwith = 16.8; DHigth = 2.2;
-                    g.DrawString(NewCRCndbg.InvestmentRecords[i3].YClsqk, new Font("宋体", 9), System.Drawing.Brushes.Black,
+                    g.DrawString(NewCRCndbg.InvestmentRecords[i3].HistoryStatus, new Font("宋体", 9), System.Drawing.Brushes.Black,
                                  new System.Drawing.RectangleF(CmToPx(UseX), CmToPx(UseY + 0.05), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat5);
                     UseY = UseY + (DHigth);
                     g.DrawLine(this.pen2, CmToPx(1.8), CmToPx(UseY), CmToPx(18.3), CmToPx(UseY));
@@ -1870,14 +1871,14 @@ namespace IxriBex
                     UseX = 1.8; Dwith = 16.8; DHigth = 2.2;
                     // Without section 7, the "other information" box stretches to 26.8 cm to fill
                     // the frame.
-                    if (NewCRCndbg.InvestmentRecords[i3].YCzdhjgl != "True")
+                    if (NewCRCndbg.InvestmentRecords[i3].MajorHazardManagement != "True")
                     {
                         DHigth = 26.8 - UseY;
                     }
-                    g.DrawString(NewCRCndbg.InvestmentRecords[i3].YCoxgxx, new Font("宋体", 9), System.Drawing.Brushes.Black,
+                    g.DrawString(NewCRCndbg.InvestmentRecords[i3].OxidationInfo, new Font("宋体", 9), System.Drawing.Brushes.Black,
                                  new System.Drawing.RectangleF(CmToPx(UseX), CmToPx(UseY + 0.05), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat5);
 
-                    if (NewCRCndbg.InvestmentRecords[i3].YCzdhjgl == "True")
+                    if (NewCRCndbg.InvestmentRecords[i3].MajorHazardManagement == "True")
                     {
                         UseY = UseY + (DHigth);
                         g.DrawLine(this.pen2, CmToPx(1.8), CmToPx(UseY + 0.05), CmToPx(18.3), CmToPx(UseY));
@@ -1903,7 +1904,7 @@ namespace IxriBex
                         g.DrawLine(this.pen2, CmToPx(5.0), CmToPx(UseY), CmToPx(5.0), CmToPx(UseY + 0.6));
 
                         UseX = 5.1; Dwith = 10.0; DHigth = 0.6;
-                        g.DrawString(NewCRCndbg.InvestmentRecords[i3].YCyjscl, new Font("宋体", 9), System.Drawing.Brushes.Black,
+                        g.DrawString(NewCRCndbg.InvestmentRecords[i3].EmergencyMeasures, new Font("宋体", 9), System.Drawing.Brushes.Black,
                                      new System.Drawing.RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
                         g.DrawLine(this.pen2, CmToPx(10.0), CmToPx(UseY), CmToPx(10.0), CmToPx(UseY + 0.6));
 
@@ -1913,7 +1914,7 @@ namespace IxriBex
                         g.DrawLine(this.pen2, CmToPx(13.2), CmToPx(UseY), CmToPx(13.2), CmToPx(UseY + 0.6));
 
                         UseX = 13.3; Dwith = 10.0; DHigth = 0.6;
-                        g.DrawString(NewCRCndbg.InvestmentRecords[i3].YCyjjkl, new Font("宋体", 9), System.Drawing.Brushes.Black,
+                        g.DrawString(NewCRCndbg.InvestmentRecords[i3].EmergencyEquipment, new Font("宋体", 9), System.Drawing.Brushes.Black,
                                      new System.Drawing.RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
                         UseY = UseY + (DHigth);
                         g.DrawLine(this.pen2, CmToPx(1.8), CmToPx(UseY), CmToPx(18.3), CmToPx(UseY));
@@ -1926,7 +1927,7 @@ namespace IxriBex
                         g.DrawLine(this.pen2, CmToPx(1.8), CmToPx(UseY), CmToPx(18.3), CmToPx(UseY));
 
                         UseX = 1.8; Dwith = 16.8; DHigth = 3.2;
-                        g.DrawString(NewCRCndbg.InvestmentRecords[i3].YCfxkzcs, new Font("宋体", 9), System.Drawing.Brushes.Black,
+                        g.DrawString(NewCRCndbg.InvestmentRecords[i3].RiskControlMeasures, new Font("宋体", 9), System.Drawing.Brushes.Black,
                                      new System.Drawing.RectangleF(CmToPx(UseX), CmToPx(UseY + 0.01), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat5);
 
                     }
@@ -1960,7 +1961,7 @@ namespace IxriBex
                 g.DrawLine(this.pen2, CmToPx(1.8), CmToPx(UseY), CmToPx(18.3), CmToPx(UseY));
 
                 //数据
-                if (NewCRCndbg.InvestmentRecords[i3].YCjkjl.Count > 0)
+                if (NewCRCndbg.InvestmentRecords[i3].ImportRecords.Count > 0)
                 {
                     UseX = 1.8; Dwith = 16.8; DHigth = 0.6;
                     g.DrawString("序号       进口日期    进口量(吨)           启运国（地区）           进口口岸关区       商品编码", new Font("宋体", 9), System.Drawing.Brushes.Black,
@@ -1974,7 +1975,7 @@ namespace IxriBex
                     g.DrawLine(this.pen2, CmToPx(1.8), CmToPx(UseY), CmToPx(18.3), CmToPx(UseY));
 
                     int jj = 1;
-                    int jjj = NewCRCndbg.InvestmentRecords[i3].YCjkjl.Count;
+                    int jjj = NewCRCndbg.InvestmentRecords[i3].ImportRecords.Count;
                     for (int i = ii1; i < jjj; i++)
                     {
                         string iss = (i + 1).ToString();
@@ -1984,19 +1985,19 @@ namespace IxriBex
                         g.DrawLine(this.pen2, CmToPx(3.0), CmToPx(UseY), CmToPx(3.0), CmToPx(UseY + 0.6));
 
                         UseX = 3.0; Dwith = 2.5; DHigth = 0.6;
-                        string[] jkjlTime = NewCRCndbg.InvestmentRecords[i3].YCjkjl[i].jkjlTime.Split(new char[] { '-' });
+                        string[] jkjlTime = NewCRCndbg.InvestmentRecords[i3].ImportRecords[i].jkjlTime.Split(new char[] { '-' });
                         string date = jkjlTime[0] + "年" + jkjlTime[1] + "月" + jkjlTime[2] + "日";
                         g.DrawString(date, new Font("宋体", 9), System.Drawing.Brushes.Black,
                                      new System.Drawing.RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
                         g.DrawLine(pen2, CmToPx(5.5), CmToPx(UseY), CmToPx(5.5), CmToPx(UseY + 0.6));
 
                         UseX = 5.5; Dwith = 1.7; DHigth = 0.6;
-                        g.DrawString(NewCRCndbg.InvestmentRecords[i3].YCjkjl[i].jkjlNum, new Font("宋体", 9), System.Drawing.Brushes.Black,
+                        g.DrawString(NewCRCndbg.InvestmentRecords[i3].ImportRecords[i].Number, new Font("宋体", 9), System.Drawing.Brushes.Black,
                                      new System.Drawing.RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
                         g.DrawLine(pen2, CmToPx(7.2), CmToPx(UseY), CmToPx(7.2), CmToPx(UseY + 0.6));
 
                         UseX = 7.2; Dwith = 5.4; DHigth = 0.6;
-                        string qygd = NewCRCndbg.InvestmentRecords[i3].YCjkjl[i].jkjlRegion;
+                        string qygd = NewCRCndbg.InvestmentRecords[i3].ImportRecords[i].jkjlRegion;
                         if (qygd.Length > 16)
                         {
                             qygd = qygd.Substring(0, 16);
@@ -2006,12 +2007,12 @@ namespace IxriBex
                         g.DrawLine(pen2, CmToPx(12.6), CmToPx(UseY), CmToPx(12.6), CmToPx(UseY + 0.6));
 
                         UseX = 12.6; Dwith = 2.9; DHigth = 0.6;
-                        g.DrawString(NewCRCndbg.InvestmentRecords[i3].YCjkjl[i].jkjlJKka, new Font("宋体", 9), System.Drawing.Brushes.Black,
+                        g.DrawString(NewCRCndbg.InvestmentRecords[i3].ImportRecords[i].Remark, new Font("宋体", 9), System.Drawing.Brushes.Black,
                                      new System.Drawing.RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
                         g.DrawLine(pen2, CmToPx(15.5), CmToPx(UseY), CmToPx(15.5), CmToPx(UseY + 0.6));
 
                         UseX = 15.5; Dwith = 3.2; DHigth = 0.6;
-                        g.DrawString(NewCRCndbg.InvestmentRecords[i3].YCjkjl[i].jkjlSpbm, new Font("宋体", 9), System.Drawing.Brushes.Black,
+                        g.DrawString(NewCRCndbg.InvestmentRecords[i3].ImportRecords[i].ItemCode, new Font("宋体", 9), System.Drawing.Brushes.Black,
                                      new System.Drawing.RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
 
                         UseY = UseY + (DHigth);
@@ -2063,7 +2064,7 @@ namespace IxriBex
                 g.DrawLine(this.pen2, CmToPx(1.8), CmToPx(UseY), CmToPx(18.3), CmToPx(UseY));
 
                 //数据
-                if (NewCRCndbg.InvestmentRecords[i3].YCscjl.Count > 0)
+                if (NewCRCndbg.InvestmentRecords[i3].ProductionRecords.Count > 0)
                 {
                     UseX = 1.8; Dwith = 16.8; DHigth = 0.6;
                     g.DrawString("序号     开始生产日期    生产天数    生产量(吨)                          备注 ", new Font("宋体", 9), System.Drawing.Brushes.Black,
@@ -2076,7 +2077,7 @@ namespace IxriBex
                     g.DrawLine(this.pen2, CmToPx(1.8), CmToPx(UseY), CmToPx(18.3), CmToPx(UseY));
 
                     int jj = 1;
-                    int jjj = NewCRCndbg.InvestmentRecords[i3].YCscjl.Count;
+                    int jjj = NewCRCndbg.InvestmentRecords[i3].ProductionRecords.Count;
                     for (int i = ii2; i < jjj; i++)
                     {
                         string iss = (i + 1).ToString();
@@ -2086,7 +2087,7 @@ namespace IxriBex
                         g.DrawLine(this.pen2, CmToPx(3.0), CmToPx(UseY), CmToPx(3.0), CmToPx(UseY + 0.6));
 
                         UseX = 3.0; Dwith = 2.5; DHigth = 0.6;
-                        string[] jkjlTime = NewCRCndbg.InvestmentRecords[i3].YCscjl[i].scjlSTime.Split(new char[] { '-' });
+                        string[] jkjlTime = NewCRCndbg.InvestmentRecords[i3].ProductionRecords[i].scjlSTime.Split(new char[] { '-' });
                         string date = jkjlTime[0] + "年" + jkjlTime[1] + "月" + jkjlTime[2] + "日";
                         g.DrawString(date, new Font("宋体", 9), System.Drawing.Brushes.Black,
                                      new System.Drawing.RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
@@ -2094,19 +2095,19 @@ namespace IxriBex
                         g.DrawLine(pen2, CmToPx(5.5), CmToPx(UseY), CmToPx(5.5), CmToPx(UseY + 0.6));
 
                         UseX = 5.5; Dwith = 2.0; DHigth = 0.6;
-                        g.DrawString(NewCRCndbg.InvestmentRecords[i3].YCscjl[i].scjlTians, new Font("宋体", 9), System.Drawing.Brushes.Black,
+                        g.DrawString(NewCRCndbg.InvestmentRecords[i3].ProductionRecords[i].scjlTians, new Font("宋体", 9), System.Drawing.Brushes.Black,
                                      new System.Drawing.RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
 
                         g.DrawLine(pen2, CmToPx(7.5), CmToPx(UseY), CmToPx(7.5), CmToPx(UseY + 0.6));
 
                         UseX = 7.5; Dwith = 2.0; DHigth = 0.6;
-                        g.DrawString(NewCRCndbg.InvestmentRecords[i3].YCscjl[i].scjlNum, new Font("宋体", 9), System.Drawing.Brushes.Black,
+                        g.DrawString(NewCRCndbg.InvestmentRecords[i3].ProductionRecords[i].scjlNum, new Font("宋体", 9), System.Drawing.Brushes.Black,
                                      new System.Drawing.RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
 
                         g.DrawLine(pen2, CmToPx(9.5), CmToPx(UseY), CmToPx(9.5), CmToPx(UseY + 0.6));
 
                         UseX = 9.5; Dwith = 9.0; DHigth = 0.6;
-                        string ddd = NewCRCndbg.InvestmentRecords[i3].YCscjl[i].scjlRemark;
+                        string ddd = NewCRCndbg.InvestmentRecords[i3].ProductionRecords[i].scjlRemark;
                         if (ddd.Length > 27)
                         {
                             ddd = ddd.Substring(0, 27);
@@ -2160,7 +2161,7 @@ namespace IxriBex
                 g.DrawLine(this.pen2, CmToPx(1.8), CmToPx(UseY), CmToPx(18.3), CmToPx(UseY));
 
                 //数据
-                if (NewCRCndbg.InvestmentRecords[i3].YCzyjl.Count > 0)
+                if (NewCRCndbg.InvestmentRecords[i3].UsageRecords.Count > 0)
                 {
                     UseX = 1.8; Dwith = 16.8; DHigth = 0.6;
                     g.DrawString("序号       转移日期                  接收单位名称                     所属地      接收量(吨)   类型", new Font("宋体", 9), System.Drawing.Brushes.Black,
@@ -2174,7 +2175,7 @@ namespace IxriBex
                     g.DrawLine(this.pen2, CmToPx(1.8), CmToPx(UseY), CmToPx(18.3), CmToPx(UseY));
 
                     int jj = 1;
-                    int jjj = NewCRCndbg.InvestmentRecords[i3].YCzyjl.Count;
+                    int jjj = NewCRCndbg.InvestmentRecords[i3].UsageRecords.Count;
                     for (int i = ii3; i < jjj; i++)
                     {
                         string iss = (i + 1).ToString();
@@ -2184,14 +2185,14 @@ namespace IxriBex
                         g.DrawLine(this.pen2, CmToPx(3.0), CmToPx(UseY), CmToPx(3.0), CmToPx(UseY + 0.6));
 
                         UseX = 3.0; Dwith = 2.5; DHigth = 0.6;
-                        string[] jkjlTime = NewCRCndbg.InvestmentRecords[i3].YCzyjl[i].zyjlTime.Split(new char[] { '-' });
+                        string[] jkjlTime = NewCRCndbg.InvestmentRecords[i3].UsageRecords[i].zyjlTime.Split(new char[] { '-' });
                         string date = jkjlTime[0] + "年" + jkjlTime[1] + "月" + jkjlTime[2] + "日";
                         g.DrawString(date, new Font("宋体", 9), System.Drawing.Brushes.Black,
                                      new System.Drawing.RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
                         g.DrawLine(pen2, CmToPx(5.5), CmToPx(UseY), CmToPx(5.5), CmToPx(UseY + 0.6));
 
                         UseX = 5.5; Dwith = 6.7; DHigth = 0.6;
-                        string jsdws = NewCRCndbg.InvestmentRecords[i3].YCzyjl[i].zyjlReceive;
+                        string jsdws = NewCRCndbg.InvestmentRecords[i3].UsageRecords[i].zyjlReceive;
                         if (jsdws.Length > 20)
                         {
                             jsdws = jsdws.Substring(0, 20);
@@ -2201,7 +2202,7 @@ namespace IxriBex
                         g.DrawLine(pen2, CmToPx(12.0), CmToPx(UseY), CmToPx(12.0), CmToPx(UseY + 0.6));
 
                         UseX = 12.0; Dwith = 3.2; DHigth = 0.6;
-                        string ssd = NewCRCndbg.InvestmentRecords[i3].YCzyjl[i].zyjlDi;
+                        string ssd = NewCRCndbg.InvestmentRecords[i3].UsageRecords[i].District;
                         if (ssd.Length > 9)
                         {
                             ssd = ssd.Substring(0, 9);
@@ -2212,12 +2213,12 @@ namespace IxriBex
                         g.DrawLine(pen2, CmToPx(14.95), CmToPx(UseY), CmToPx(14.95), CmToPx(UseY + 0.6));
 
                         UseX = 15.0; Dwith = 1.6; DHigth = 0.6;
-                        g.DrawString(NewCRCndbg.InvestmentRecords[i3].YCzyjl[i].zyjlNum, new Font("宋体", 9), System.Drawing.Brushes.Black,
+                        g.DrawString(NewCRCndbg.InvestmentRecords[i3].UsageRecords[i].SerialNumber, new Font("宋体", 9), System.Drawing.Brushes.Black,
                                      new System.Drawing.RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
                         g.DrawLine(pen2, CmToPx(16.6), CmToPx(UseY), CmToPx(16.6), CmToPx(UseY + 0.6));
 
                         UseX = 16.6; Dwith = 3.2; DHigth = 0.6;
-                        g.DrawString(NewCRCndbg.InvestmentRecords[i3].YCzyjl[i].zyjlQylx, new Font("宋体", 9), System.Drawing.Brushes.Black,
+                        g.DrawString(NewCRCndbg.InvestmentRecords[i3].UsageRecords[i].EnterpriseType, new Font("宋体", 9), System.Drawing.Brushes.Black,
                                      new System.Drawing.RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
 
                         UseY = UseY + (DHigth);

@@ -166,7 +166,7 @@ namespace IxriBex
             // on the report, so later passes over the same report reuse it and the barcode stays
             // the same. It is the first 16 hex characters of the MD5 of the current time, its
             // milliseconds and a fixed suffix.
-            if ((print == 0) && (Report.SerialNumber.Length <= 0))
+            if ((print == 0) && string.IsNullOrEmpty(Report.SerialNumber))
             {
                 currDateTime = "WHDndbg";
                 currDateTime = DateTime.Now.ToString() + DateTime.Now.Millisecond.ToString() + currDateTime;
@@ -318,7 +318,7 @@ namespace IxriBex
                         UseX = 3.0;
                         Dwith = 6.0;
                         DHigth = 0.6;
-                        g.DrawString(Report.Items[i].wuDJZnum, new Font("宋体", 9), Brushes.Black, new RectangleF((float)(CmToPx(UseX)), (float)(CmToPx(UseY)), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);       //checked!
+                        g.DrawString(Report.Items[i].DjzNumber, new Font("宋体", 9), Brushes.Black, new RectangleF((float)(CmToPx(UseX)), (float)(CmToPx(UseY)), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);       //checked!
                         g.DrawLine(pen2, CmToPx(8.8), CmToPx(UseY), CmToPx(8.8), CmToPx(UseY + 0.6));           //checked!
 
                         UseX = 8.8;
@@ -428,7 +428,7 @@ namespace IxriBex
                             UseX = 3.0;
                             Dwith = 6.0;
                             DHigth = 0.6;
-                            g.DrawString(Report.Items[j].wuDJZnum, new Font("宋体", 9), Brushes.Black, new RectangleF((float)(CmToPx(UseX)), (float)(CmToPx(UseY)), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);          //checked!
+                            g.DrawString(Report.Items[j].DjzNumber, new Font("宋体", 9), Brushes.Black, new RectangleF((float)(CmToPx(UseX)), (float)(CmToPx(UseY)), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);          //checked!
                             g.DrawLine(pen2, CmToPx(8.8), CmToPx(UseY), CmToPx(8.8), CmToPx(UseY + 0.6));           //checked!
 
                             UseX = 8.8;

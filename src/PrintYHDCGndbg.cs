@@ -168,7 +168,7 @@ namespace IxriBex
             string sn = "";
             // A serial is made only when pr is 0 and the report has none yet. Once assigned, later
             // pages and later print runs reuse it instead of making a new one.
-            if ((print == 0) && (ReportData.SerialNumber.Length == 0))
+            if ((print == 0) && string.IsNullOrEmpty(ReportData.SerialNumber))
             {
                 sn = "YHDCGndbg";
                 // The seed is the current time, its milliseconds and a fixed tag. Two reports
@@ -333,7 +333,7 @@ namespace IxriBex
                 DHigth = 0.6;
                 g.DrawString("申报人名称", new Font("宋体", 9), Brushes.Black, new RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
                 Dwith = 12.3;
-                g.DrawString(ReportData.YClxrMobile, new Font("宋体", 9), Brushes.Black, new RectangleF(CmToPx(4.5), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
+                g.DrawString(ReportData.YCsbrName, new Font("宋体", 9), Brushes.Black, new RectangleF(CmToPx(4.5), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
                 UseY = UseY + DHigth;
                 g.DrawLine(pen2, CmToPx(1.8), CmToPx(UseY), CmToPx(18.3), CmToPx(UseY));
 
@@ -469,7 +469,7 @@ namespace IxriBex
                         UseX = 5.5;
                         Dwith = 1.7;
                         DHigth = 0.6;
-                        g.DrawString(ReportData.ImportRecords[i].jkjlNum, new Font("宋体", 9), Brushes.Black, new RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
+                        g.DrawString(ReportData.ImportRecords[i].Number, new Font("宋体", 9), Brushes.Black, new RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
                         g.DrawLine(pen2, CmToPx(7.2), CmToPx(UseY), CmToPx(7.2), CmToPx(UseY + 0.6));
                         UseX = 7.2;
                         Dwith = 5.4;
@@ -484,7 +484,7 @@ namespace IxriBex
                         UseX = 15.5;
                         Dwith = 3.2;
                         DHigth = 0.6;
-                        g.DrawString(ReportData.ImportRecords[i].jkjlSpbm, new Font("宋体", 9), Brushes.Black, new RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
+                        g.DrawString(ReportData.ImportRecords[i].ItemCode, new Font("宋体", 9), Brushes.Black, new RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
                         UseY = UseY + DHigth;
                         g.DrawLine(pen2, CmToPx(1.8), CmToPx(UseY), CmToPx(18.3), CmToPx(UseY));
 
@@ -643,7 +643,7 @@ namespace IxriBex
                         UseX = 5.5;
                         Dwith = 1.7;
                         DHigth = 0.6;
-                        g.DrawString(ReportData.UsageRecords[i].zyjlNum, new Font("宋体", 9), Brushes.Black, new RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
+                        g.DrawString(ReportData.UsageRecords[i].SerialNumber, new Font("宋体", 9), Brushes.Black, new RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
                         g.DrawLine(pen2, CmToPx(7.2), CmToPx(UseY), CmToPx(7.2), CmToPx(UseY + 0.6));
                         UseX = 7.2;
                         Dwith = 6.3;
@@ -653,12 +653,12 @@ namespace IxriBex
                         UseX = 13.6;
                         Dwith = 2;
                         DHigth = 0.6;
-                        g.DrawString(ReportData.UsageRecords[i].zyjlQylx, new Font("宋体", 9), Brushes.Black, new RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
+                        g.DrawString(ReportData.UsageRecords[i].EnterpriseType, new Font("宋体", 9), Brushes.Black, new RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
                         g.DrawLine(pen2, CmToPx(15.5), CmToPx(UseY), CmToPx(15.5), CmToPx(UseY + 0.6));
                         UseX = 15.5;
                         Dwith = 3.2;
                         DHigth = 0.6;
-                        g.DrawString(ReportData.UsageRecords[i].zyjlQhdm, new Font("宋体", 9), Brushes.Black, new RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
+                        g.DrawString(ReportData.UsageRecords[i].DistrictCode, new Font("宋体", 9), Brushes.Black, new RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
                         UseY = UseY + DHigth;
                         g.DrawLine(pen2, CmToPx(1.8), CmToPx(UseY), CmToPx(18.3), CmToPx(UseY));
 
@@ -1085,7 +1085,7 @@ namespace IxriBex
                                 UseX = 5.5;
                                 Dwith = 1.7;
                                 DHigth = 0.6;
-                                g.DrawString(ReportData.ImportRecords[i].jkjlNum, new Font("宋体", 9), Brushes.Black, new RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
+                                g.DrawString(ReportData.ImportRecords[i].Number, new Font("宋体", 9), Brushes.Black, new RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
                                 g.DrawLine(pen2, CmToPx(7.2), CmToPx(UseY), CmToPx(7.2), CmToPx(UseY + 0.6));
                                 UseX = 7.2;
                                 Dwith = 5.4;
@@ -1100,7 +1100,7 @@ namespace IxriBex
                                 UseX = 15.5;
                                 Dwith = 3.2;
                                 DHigth = 0.6;
-                                g.DrawString(ReportData.ImportRecords[i].jkjlSpbm, new Font("宋体", 9), Brushes.Black, new RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
+                                g.DrawString(ReportData.ImportRecords[i].ItemCode, new Font("宋体", 9), Brushes.Black, new RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
                                 UseY = UseY + DHigth;
                                 g.DrawLine(pen2, CmToPx(1.8), CmToPx(UseY), CmToPx(18.3), CmToPx(UseY));
                                 // At most 38 rows fit on one continuation page. After the 38th
@@ -1256,7 +1256,7 @@ namespace IxriBex
                                         UseX = 5.5;
                                         Dwith = 1.7;
                                         DHigth = 0.6;
-                                        g.DrawString(ReportData.UsageRecords[i].zyjlNum, new Font("宋体", 9), Brushes.Black, new RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
+                                        g.DrawString(ReportData.UsageRecords[i].SerialNumber, new Font("宋体", 9), Brushes.Black, new RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
                                         g.DrawLine(pen2, CmToPx(7.2), CmToPx(UseY), CmToPx(7.2), CmToPx(UseY + 0.6));
                                         UseX = 7.2;
                                         Dwith = 6.3;
@@ -1266,12 +1266,12 @@ namespace IxriBex
                                         UseX = 13.6;
                                         Dwith = 2;
                                         DHigth = 0.6;
-                                        g.DrawString(ReportData.UsageRecords[i].zyjlQylx, new Font("宋体", 9), Brushes.Black, new RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
+                                        g.DrawString(ReportData.UsageRecords[i].EnterpriseType, new Font("宋体", 9), Brushes.Black, new RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
                                         g.DrawLine(pen2, CmToPx(15.5), CmToPx(UseY), CmToPx(15.5), CmToPx(UseY + 0.6));
                                         UseX = 15.5;
                                         Dwith = 3.2;
                                         DHigth = 0.6;
-                                        g.DrawString(ReportData.UsageRecords[i].zyjlQhdm, new Font("宋体", 9), Brushes.Black, new RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
+                                        g.DrawString(ReportData.UsageRecords[i].DistrictCode, new Font("宋体", 9), Brushes.Black, new RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
                                         UseY = UseY + DHigth;
                                         g.DrawLine(pen2, CmToPx(1.8), CmToPx(UseY), CmToPx(18.3), CmToPx(UseY));
                                         // Same 38-row page limit, with i3 moving forward by 38 per

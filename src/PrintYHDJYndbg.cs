@@ -159,9 +159,9 @@ namespace IxriBex
             base.OnPrintPage(e);
             Graphics g = e.Graphics;
             string nameID = "";
-            // A new serial number is only made when print is 0 and the record has none yet. A null
-            // Report.SerialNumber throws here instead of being treated as empty.
-            if (print == 0 && Report.SerialNumber.Length <= 0)
+            // A new serial number is only made when print is 0 and the record has none yet, null
+            // or empty.
+            if (print == 0 && string.IsNullOrEmpty(Report.SerialNumber))
             {
                 nameID = "YHDJYndbg";
                 string prestr = DateTime.Now.ToString() + (DateTime.Now.Millisecond).ToString() + nameID;
@@ -656,14 +656,14 @@ namespace IxriBex
                         UseX = 13;
                         Dwith = 8;
                         DHigth = 0.6;
-                        g.DrawString(Report.Entries[i].zyjsJsl, new System.Drawing.Font("宋体", 9f), Brushes.Black, new RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
+                        g.DrawString(Report.Entries[i].Grade, new System.Drawing.Font("宋体", 9f), Brushes.Black, new RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
 
 
                         g.DrawLine(pen2, CmToPx(15), CmToPx(UseY), CmToPx(15), CmToPx(UseY + 0.6));
                         UseX = 15;
                         Dwith = 8;
                         DHigth = 0.6;
-                        g.DrawString(Report.Entries[i].zyjsdqDM, new System.Drawing.Font("宋体", 9f), Brushes.Black, new RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
+                        g.DrawString(Report.Entries[i].RegionCode, new System.Drawing.Font("宋体", 9f), Brushes.Black, new RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
                         UseY = UseY + DHigth;
                         g.DrawLine(pen2, CmToPx(1.8), CmToPx(UseY), CmToPx(18.3), CmToPx(UseY));
                         i++;
