@@ -230,10 +230,10 @@ namespace IxriBex
                              new System.Drawing.RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
                 UseY = UseY + (DHigth);
                 g.DrawLine(this.pen2, CmToPx(1.8), CmToPx(UseY), CmToPx(18.3), CmToPx(UseY));
-                // BGTXtime must be in "year-month-day" form with at least two dashes. Fewer parts
-                // throw IndexOutOfRangeException.
+                // BGTXtime in "year-month-day" form prints as a date. Fewer parts print as they
+                // stand.
                 string[] data = NewCRCndbg.BGTXtime.Split(new char[] { '-' });
-                string date = data[0] + "年" + data[1] + "月" + data[2] + "日";
+                string date = data.Length < 3 ? NewCRCndbg.BGTXtime : data[0] + "年" + data[1] + "月" + data[2] + "日";
                 string text = "我声明：\n   (一) 熟悉《新化学物质环境管理办法》(环境保护部第7号令)及《新化学物质申报登记指南》（环办[2010]124号）要求，并严格遵守相关的规定；\n   (二) 提交报告表的所有资料真实可靠，来源合法，未侵犯他人权益。如有不实之处，本人承担由此导致的一切法律责任。\n\n\n\n法定代表人签字：                                        "
                     + "(登记证持有人公章) \n\n\n                                                  填表日期： " + date;
                 UseX = 1.8; Dwith = 16.8; DHigth = 5.5;
@@ -544,19 +544,18 @@ namespace IxriBex
                         UseY = UseY + (DHigth);
                         g.DrawLine(this.pen2, CmToPx(1.8), CmToPx(UseY), CmToPx(18.3), CmToPx(UseY));
 
-                        // When the page fills, ix moves forward by 38 for the next call and F3
-                        // stays set. If no page is requested, F3 is still left set and the
-                        // trailing block asks for another page.
+                        // When the page fills and rows remain, ix moves forward by 38 for the next
+                        // call and F3 stays set. Otherwise the loop ends and F3 is cleared below.
                         if (q == 38)
                         {
-                             if (jjj - 18 - ix > 0)
+                             if (jjj - 38 - ix > 0)
                             {
                                 this.printGage(g);
                                 ix = ix + 38;
                                 this.page = this.page + 1;
                                 e.HasMorePages = true; 
+                                return;
                             }
-                            return;
                         }
                         q++;
 
@@ -696,14 +695,14 @@ namespace IxriBex
 
                         if (q == 38)
                         {
-                            if (jjj - 18 - ix2 > 0)
+                            if (jjj - 38 - ix2 > 0)
                             {
                                 this.printGage(g);
                                 ix2 = ix2 + 38;
                                 this.page = this.page + 1;
                                 e.HasMorePages = true;
+                                return;
                             }
-                            return;
                         }
                         q++;
 
@@ -755,9 +754,10 @@ namespace IxriBex
 
                     g.DrawLine(pen2, CmToPx(12.5), CmToPx(UseY), CmToPx(12.5), CmToPx(UseY + 0.6));
 
-                    // YJSCtime must hold three dash-separated parts, or indexing fails.
+                    // YJSCtime prints as a date when it holds three dash-separated parts, else as
+                    // it stands.
                     string[] data = NewCRCndbg.OperationRecords[i2].YJSCtime.Split(new char[] { '-' });
-                    string date = data[0] + "年" + data[1] + "月" + data[2] + "日";
+                    string date = data.Length < 3 ? NewCRCndbg.OperationRecords[i2].YJSCtime : data[0] + "年" + data[1] + "月" + data[2] + "日";
 
                     UseX = 13.0; Dwith = 4.5; DHigth = 0.6;
                     g.DrawString(date, new Font("宋体", 9), System.Drawing.Brushes.Black,
@@ -1346,9 +1346,10 @@ namespace IxriBex
                             g.DrawLine(this.pen2, CmToPx(3.0), CmToPx(UseY), CmToPx(3.0), CmToPx(UseY + 0.6));
 
                             UseX = 3.0; Dwith = 2.5; DHigth = 0.6;
-                            // Every log date must be in "year-month-day" form with three parts.
+                            // A log date in "year-month-day" form prints as a date, any other as it
+                            // stands.
                             string[] jkjlTime = NewCRCndbg.InvestmentRecords[i3].ImportRecords[i].jkjlTime.Split(new char[] { '-' });
-                            string date = jkjlTime[0] + "年" + jkjlTime[1] + "月" + jkjlTime[2] + "日";
+                            string date = jkjlTime.Length < 3 ? NewCRCndbg.InvestmentRecords[i3].ImportRecords[i].jkjlTime : jkjlTime[0] + "年" + jkjlTime[1] + "月" + jkjlTime[2] + "日";
                             g.DrawString(date, new Font("宋体", 9), System.Drawing.Brushes.Black,
                                          new System.Drawing.RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
                             g.DrawLine(pen2, CmToPx(5.5), CmToPx(UseY), CmToPx(5.5), CmToPx(UseY + 0.6));
@@ -1437,7 +1438,7 @@ namespace IxriBex
 
                             UseX = 3.0; Dwith = 2.5; DHigth = 0.6;
                             string[] jkjlTime = NewCRCndbg.InvestmentRecords[i3].ProductionRecords[i].scjlSTime.Split(new char[] { '-' });
-                            string date = jkjlTime[0] + "年" + jkjlTime[1] + "月" + jkjlTime[2] + "日";
+                            string date = jkjlTime.Length < 3 ? NewCRCndbg.InvestmentRecords[i3].ProductionRecords[i].scjlSTime : jkjlTime[0] + "年" + jkjlTime[1] + "月" + jkjlTime[2] + "日";
                             g.DrawString(date, new Font("宋体", 9), System.Drawing.Brushes.Black,
                                          new System.Drawing.RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
 
@@ -1485,17 +1486,17 @@ namespace IxriBex
                     UseY = UseY + (DHigth);
                     g.DrawLine(this.pen2, CmToPx(1.8), CmToPx(UseY), CmToPx(18.3), CmToPx(UseY));
 
-                    // Transfer rows get 7 plus the spare rows of both earlier logs, with 2 extra
-                    // for each log that has no table. For example, 2 imports and 3 productions
-                    // give 3 + 2 + 7 = 12. When the two logs together have 10 entries, the limit
-                    // is held at 7.
+                    // Transfer rows get 7 plus the rows that production leaves of its share, with
+                    // 2 extra when it has no table. For example, 2 imports and 3 productions give
+                    // 8 - 3 + 7 = 12, and 12 productions without imports give 7. When the two logs
+                    // together have 10 entries, the limit is held at 7.
                     int iqddjk = 5 - jjk;
                     if (iqddjk < 0) { iqddjk = 0; }
                     if (jjk == 0) { iqddjk = iqddjk + 2; }
-                    int iqddsc = 5 - jsc;
+                    int iqddsc = iqddjk + 5 - jsc;
                     if (iqddsc < 0) { iqddsc = 0; }
                     if (jsc == 0) { iqddsc = iqddsc + 2; }
-                    iqddjk = iqddjk + iqddsc + 7;
+                    iqddjk = iqddsc + 7;
                     if (jjk + jsc == 10) { iqddjk = 7; }
 
                     // Any transfers beyond the limit go to the F11 page, starting at index ii3.
@@ -1531,7 +1532,7 @@ namespace IxriBex
 
                             UseX = 3.0; Dwith = 2.5; DHigth = 0.6;
                             string[] jkjlTime = NewCRCndbg.InvestmentRecords[i3].UsageRecords[i].zyjlTime.Split(new char[] { '-' });
-                            string date = jkjlTime[0] + "年" + jkjlTime[1] + "月" + jkjlTime[2] + "日";
+                            string date = jkjlTime.Length < 3 ? NewCRCndbg.InvestmentRecords[i3].UsageRecords[i].zyjlTime : jkjlTime[0] + "年" + jkjlTime[1] + "月" + jkjlTime[2] + "日";
                             g.DrawString(date, new Font("宋体", 9), System.Drawing.Brushes.Black,
                                          new System.Drawing.RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
                             g.DrawLine(pen2, CmToPx(5.5), CmToPx(UseY), CmToPx(5.5), CmToPx(UseY + 0.6));
@@ -1881,7 +1882,7 @@ namespace IxriBex
                     if (NewCRCndbg.InvestmentRecords[i3].MajorHazardManagement == "True")
                     {
                         UseY = UseY + (DHigth);
-                        g.DrawLine(this.pen2, CmToPx(1.8), CmToPx(UseY + 0.05), CmToPx(18.3), CmToPx(UseY));
+                        g.DrawLine(this.pen2, CmToPx(1.8), CmToPx(UseY), CmToPx(18.3), CmToPx(UseY));
 
 
                         //7
@@ -1986,7 +1987,7 @@ namespace IxriBex
 
                         UseX = 3.0; Dwith = 2.5; DHigth = 0.6;
                         string[] jkjlTime = NewCRCndbg.InvestmentRecords[i3].ImportRecords[i].jkjlTime.Split(new char[] { '-' });
-                        string date = jkjlTime[0] + "年" + jkjlTime[1] + "月" + jkjlTime[2] + "日";
+                        string date = jkjlTime.Length < 3 ? NewCRCndbg.InvestmentRecords[i3].ImportRecords[i].jkjlTime : jkjlTime[0] + "年" + jkjlTime[1] + "月" + jkjlTime[2] + "日";
                         g.DrawString(date, new Font("宋体", 9), System.Drawing.Brushes.Black,
                                      new System.Drawing.RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
                         g.DrawLine(pen2, CmToPx(5.5), CmToPx(UseY), CmToPx(5.5), CmToPx(UseY + 0.6));
@@ -2022,14 +2023,14 @@ namespace IxriBex
                         // set, so the next call continues the list.
                         if (jj == 38)
                         {
-                            if (jjj - ii1 > 0)
+                            if (jjj - ii1 - 38 > 0)
                             {
                                 this.printGage(g);
                                 ii1 = ii1 + 38;
                                 this.page = this.page + 1;
                                 e.HasMorePages = true;
+                                return;
                             }
-                            return;
                         }
                         jj++;
                     }
@@ -2088,7 +2089,7 @@ namespace IxriBex
 
                         UseX = 3.0; Dwith = 2.5; DHigth = 0.6;
                         string[] jkjlTime = NewCRCndbg.InvestmentRecords[i3].ProductionRecords[i].scjlSTime.Split(new char[] { '-' });
-                        string date = jkjlTime[0] + "年" + jkjlTime[1] + "月" + jkjlTime[2] + "日";
+                        string date = jkjlTime.Length < 3 ? NewCRCndbg.InvestmentRecords[i3].ProductionRecords[i].scjlSTime : jkjlTime[0] + "年" + jkjlTime[1] + "月" + jkjlTime[2] + "日";
                         g.DrawString(date, new Font("宋体", 9), System.Drawing.Brushes.Black,
                                      new System.Drawing.RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
 
@@ -2119,14 +2120,14 @@ namespace IxriBex
 
                         if (jj == 38)
                         {
-                            if (jjj - ii2 > 0)
+                            if (jjj - ii2 - 38 > 0)
                             {
                                 this.printGage(g);
                                 ii2 = ii2 + 38;
                                 this.page = this.page + 1;
                                 e.HasMorePages = true;
+                                return;
                             }
-                            return;
                         }
                         jj++;
                     }
@@ -2186,7 +2187,7 @@ namespace IxriBex
 
                         UseX = 3.0; Dwith = 2.5; DHigth = 0.6;
                         string[] jkjlTime = NewCRCndbg.InvestmentRecords[i3].UsageRecords[i].zyjlTime.Split(new char[] { '-' });
-                        string date = jkjlTime[0] + "年" + jkjlTime[1] + "月" + jkjlTime[2] + "日";
+                        string date = jkjlTime.Length < 3 ? NewCRCndbg.InvestmentRecords[i3].UsageRecords[i].zyjlTime : jkjlTime[0] + "年" + jkjlTime[1] + "月" + jkjlTime[2] + "日";
                         g.DrawString(date, new Font("宋体", 9), System.Drawing.Brushes.Black,
                                      new System.Drawing.RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
                         g.DrawLine(pen2, CmToPx(5.5), CmToPx(UseY), CmToPx(5.5), CmToPx(UseY + 0.6));
@@ -2226,14 +2227,14 @@ namespace IxriBex
 
                         if (jj == 38)
                         {
-                            if (jjj - ii3 > 0)
+                            if (jjj - ii3 - 38 > 0)
                             {
                                 this.printGage(g);
                                 ii3 = ii3 + 38;
                                 this.page = this.page + 1;
                                 e.HasMorePages = true;
+                                return;
                             }
-                            return;
                         }
                         jj++;
                     }
@@ -2261,7 +2262,7 @@ namespace IxriBex
             }
             else if (F12 > 0)
             {
-                if (NewCRCndbg.InvestmentRecords.Count > 0)
+                if (NewCRCndbg.InvestmentRecords != null && NewCRCndbg.InvestmentRecords.Count > 0)
                 {
                     int kk = NewCRCndbg.InvestmentRecords.Count;
                     if (i3 < kk - 1)

@@ -329,13 +329,13 @@ namespace IxriBex
 
                         g.DrawLine(pen2, CmToPx(1.8), CmToPx(UseY), CmToPx(18.3), CmToPx(UseY));           //checked!
 
-                        // Once the 18th row (i == 17) is drawn, the first page is full. Section 4
-                        // is finished here with a 2.4 cm text area (27.0 − 24.6), and the
-                        // remaining rows are left for appendix pages starting at index 18. The
-                        // method then returns before the common tail.
+                        // Once the 18th row (i == 17) is drawn, the first page is full. If rows
+                        // remain, section 4 is finished here with a 2.4 cm text area (27.0 − 24.6),
+                        // the remaining rows are left for appendix pages starting at index 18, and
+                        // the method returns before the common tail.
                         if (i > 16) 
                         {
-                            if ((j - 17) > 0)
+                            if ((j - 18) > 0)
                             {
                                 F2 = 1;
                                 ix = 18;
@@ -358,8 +358,8 @@ namespace IxriBex
                                 e.HasMorePages = true;
 
                                 F1 = 0;
+                                return;
                             }
-                            return;
                         }
                     }
                 }
@@ -443,7 +443,7 @@ namespace IxriBex
                             // next page starts at the first unprinted one.
                             if (k == 38)
                             {
-                                if ((i - 18 - ix) > 0)
+                                if ((i - 38 - ix) > 0)
                                 {
                                     ix = ix + 38;
                                     page += 1;

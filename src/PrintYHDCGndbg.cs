@@ -159,7 +159,8 @@ namespace IxriBex
         /// <summary>
         /// Only one branch runs per call. Page one runs while F1 &gt; 0, then the section 4–8 page
         /// while F2 &gt; 0, then each continuation table in turn. A continuation branch that fills
-        /// 38 rows returns early with its flag still set, so the next call resumes the same table.
+        /// 38 rows with more to come returns early with its flag still set, so the next call
+        /// resumes the same table.
         /// </summary>
         protected override void OnPrintPage(PrintPageEventArgs e)
         {
@@ -461,9 +462,9 @@ namespace IxriBex
                         Dwith = 2.5;
                         DHigth = 0.6;
                         string[] s2 = ReportData.ImportRecords[i].jkjlTime.Split('-');
-                        // Each record date must split on '-' into at least three parts, as in
-                        // "2015-03-08". A date with fewer parts throws and stops the page.
-                        string ss = s2[0] + "年" + s2[1] + "月" + s2[2] + "日";
+                        // A record date that splits on '-' into at least three parts, as in
+                        // "2015-03-08", prints as a date. One with fewer parts prints as it stands.
+                        string ss = s2.Length < 3 ? ReportData.ImportRecords[i].jkjlTime : s2[0] + "年" + s2[1] + "月" + s2[2] + "日";
                         g.DrawString(ss, new Font("宋体", 9), Brushes.Black, new RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
                         g.DrawLine(pen2, CmToPx(5.5), CmToPx(UseY), CmToPx(5.5), CmToPx(UseY + 0.6));
                         UseX = 5.5;
@@ -550,7 +551,7 @@ namespace IxriBex
                         Dwith = 2.5;
                         DHigth = 0.6;
                         string[] s2 = ReportData.ProductionRecords[i].scjlSTime.Split('-');
-                        string ss = s2[0] + "年" + s2[1] + "月" + s2[2] + "日";
+                        string ss = s2.Length < 3 ? ReportData.ProductionRecords[i].scjlSTime : s2[0] + "年" + s2[1] + "月" + s2[2] + "日";
                         g.DrawString(ss, new Font("宋体", 9), Brushes.Black, new RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
                         g.DrawLine(pen2, CmToPx(5.5), CmToPx(UseY), CmToPx(5.5), CmToPx(UseY + 0.6));
                         UseX = 5.5;
@@ -589,16 +590,16 @@ namespace IxriBex
                 g.DrawString("3.3 进口/生产转移活动记录", new Font("宋体", 10, FontStyle.Bold), Brushes.Black, new RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
                 UseY = UseY + DHigth;
                 g.DrawLine(pen2, CmToPx(1.8), CmToPx(UseY), CmToPx(18.3), CmToPx(UseY));
-                // Transfer rows on page one get 3 rows plus the space left by the import and
-                // production tables, each counted the same way as above. EX=0 and ff=0 give
-                // 5+5+3=13 rows; EX=1 and ff=2 give 2+1+3=6.
+                // Transfer rows on page one get 3 rows plus the space that the production table
+                // leaves of its share, counted the same way as above. EX=0 and ff=0 give
+                // 5+5+3=13 rows; EX=1 and ff=2 give 5-2+3=6; EX=0 and ff=8 give 8-8+3=3.
                 int n1 = 3 - EX;
                 if (n1 < 0) n1 = 0;
                 if (EX == 0) n1 += 2;
-                int n2 = 3 - ff;
+                int n2 = n1 + 3 - ff;
                 if (n2 < 0) n2 = 0;
                 if (ff == 0) n2 += 2;
-                n1 = n1 + n2 + 3;
+                n1 = n2 + 3;
                 // Whenever import and production counts add up to 6, the transfer share is forced
                 // to 3, whatever the split. For EX=4 and ff=2 the sum above would give 4, but 3 is
                 // used.
@@ -637,7 +638,7 @@ namespace IxriBex
                         Dwith = 2.5;
                         DHigth = 0.6;
                         string[] s2 = ReportData.UsageRecords[i].zyjlTime.Split('-');
-                        string ss = s2[0] + "年" + s2[1] + "月" + s2[2] + "日";
+                        string ss = s2.Length < 3 ? ReportData.UsageRecords[i].zyjlTime : s2[0] + "年" + s2[1] + "月" + s2[2] + "日";
                         g.DrawString(ss, new Font("宋体", 9), Brushes.Black, new RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
                         g.DrawLine(pen2, CmToPx(5.5), CmToPx(UseY), CmToPx(5.5), CmToPx(UseY + 0.6));
                         UseX = 5.5;
@@ -981,7 +982,7 @@ namespace IxriBex
                     DHigth = 2.2;
                     g.DrawString(ReportData.OxidationInfo, new Font("宋体", 9), Brushes.Black, new RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat5);
                     UseY = UseY + DHigth;
-                    g.DrawLine(pen2, CmToPx(1.8), CmToPx(UseY + 0.05), CmToPx(18.3), CmToPx(UseY));
+                    g.DrawLine(pen2, CmToPx(1.8), CmToPx(UseY), CmToPx(18.3), CmToPx(UseY));
                     UseX = 1.8;
                     Dwith = 15;
                     DHigth = 0.6;
@@ -1079,7 +1080,7 @@ namespace IxriBex
                                 Dwith = 2.5;
                                 DHigth = 0.6;
                                 string[] s2 = ReportData.ImportRecords[i].jkjlTime.Split('-');
-                                string ss = s2[0] + "年" + s2[1] + "月" + s2[2] + "日";
+                                string ss = s2.Length < 3 ? ReportData.ImportRecords[i].jkjlTime : s2[0] + "年" + s2[1] + "月" + s2[2] + "日";
                                 g.DrawString(ss, new Font("宋体", 9), Brushes.Black, new RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
                                 g.DrawLine(pen2, CmToPx(5.5), CmToPx(UseY), CmToPx(5.5), CmToPx(UseY + 0.6));
                                 UseX = 5.5;
@@ -1104,17 +1105,18 @@ namespace IxriBex
                                 UseY = UseY + DHigth;
                                 g.DrawLine(pen2, CmToPx(1.8), CmToPx(UseY), CmToPx(18.3), CmToPx(UseY));
                                 // At most 38 rows fit on one continuation page. After the 38th
-                                // row, the start index moves forward by 38, another page is
-                                // requested, and F3 stays set so the next call prints the rest.
+                                // row, if rows remain, the start index moves forward by 38, another
+                                // page is requested, and F3 stays set so the next call prints the
+                                // rest.
                                 if (i2 == 38)
                                 {
-                                    if (id - i1 > 0)
+                                    if (id - i1 - 38 > 0)
                                     {
                                         i1 = i1 + 38;
                                         page++;
                                         e.HasMorePages = true;
+                                        return;
                                     }
-                                    return;
                                 }
                                 else i2++;
 
@@ -1169,7 +1171,7 @@ namespace IxriBex
                                     Dwith = 2.5;
                                     DHigth = 0.6;
                                     string[] s2 = ReportData.ProductionRecords[i].scjlSTime.Split('-');
-                                    string ss = s2[0] + "年" + s2[1] + "月" + s2[2] + "日";
+                                    string ss = s2.Length < 3 ? ReportData.ProductionRecords[i].scjlSTime : s2[0] + "年" + s2[1] + "月" + s2[2] + "日";
                                     g.DrawString(ss, new Font("宋体", 9), Brushes.Black, new RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
                                     g.DrawLine(pen2, CmToPx(5.5), CmToPx(UseY), CmToPx(5.5), CmToPx(UseY + 0.6));
                                     UseX = 5.5;
@@ -1192,13 +1194,13 @@ namespace IxriBex
                                     // moving forward by 38 per page.
                                     if (i1 == 38)
                                     {
-                                        if (id - i2 > 0)
+                                        if (id - i2 - 38 > 0)
                                         {
                                             i2 = i2 + 38;
                                             page++;
                                             e.HasMorePages = true;
+                                            return;
                                         }
-                                        return;
                                     }
                                     else i1++;
                                 }
@@ -1250,7 +1252,7 @@ namespace IxriBex
                                         Dwith = 2.5;
                                         DHigth = 0.6;
                                         string[] s2 = ReportData.UsageRecords[i].zyjlTime.Split('-');
-                                        string ss = s2[0] + "年" + s2[1] + "月" + s2[2] + "日";
+                                        string ss = s2.Length < 3 ? ReportData.UsageRecords[i].zyjlTime : s2[0] + "年" + s2[1] + "月" + s2[2] + "日";
                                         g.DrawString(ss, new Font("宋体", 9), Brushes.Black, new RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
                                         g.DrawLine(pen2, CmToPx(5.5), CmToPx(UseY), CmToPx(5.5), CmToPx(UseY + 0.6));
                                         UseX = 5.5;
@@ -1278,13 +1280,13 @@ namespace IxriBex
                                         // page.
                                         if (i2 == 38)
                                         {
-                                            if (id - i3 > 0)
+                                            if (id - i3 - 38 > 0)
                                             {
                                                 i3 = i3 + 38;
                                                 page++;
                                                 e.HasMorePages = true;
+                                                return;
                                             }
-                                            return;
                                         }
                                         else i2++;
 

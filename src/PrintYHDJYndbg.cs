@@ -269,11 +269,10 @@ namespace IxriBex
                 g.DrawString("首次活动日期", new System.Drawing.Font("宋体", 9f), Brushes.Black, new RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
                 g.DrawLine(pen2, CmToPx(12.5), CmToPx(UseY), CmToPx(12.5), CmToPx(UseY + 0.6));
 
-                // YJSCtime must contain at least two '-' separators. With fewer, tmp[1] or tmp[2]
-                // throws IndexOutOfRangeException and the page fails. Example: "2015-3-8" prints
-                // as 2015年3月8日.
+                // YJSCtime with at least two '-' separators prints as a date, and with fewer as it
+                // stands. Example: "2015-3-8" prints as 2015年3月8日.
                 string[] tmp = Report.YJSCtime.Split('-');
-                string tt = tmp[0] + "年" + tmp[1] + "月" + tmp[2] + "日";
+                string tt = tmp.Length < 3 ? Report.YJSCtime : tmp[0] + "年" + tmp[1] + "月" + tmp[2] + "日";
                 UseX = 13;
                 Dwith = 5;
                 DHigth = 0.6;

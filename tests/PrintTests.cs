@@ -85,6 +85,10 @@ public class PrintTests
         Assert.Equal(sn, record.SerialNumber);
         Print(new PrintYHDJYndbg(record, 0, 0));
         Assert.Equal(sn, record.SerialNumber);
+
+        // A first-activity date that is not year-month-day is printed as it stands.
+        record.YJSCtime = "";
+        Assert.Single(Print(new PrintYHDJYndbg(record, 0, 0)));
     }
 
     [Fact]
@@ -106,6 +110,9 @@ public class PrintTests
         // 45 imports: 3 on page one, 38 and 4 on two appendix pages; 20 productions: 3 on page
         // one, 17 on one appendix page; 50 transfers: 3 on page one, 38 and 9 on two pages.
         Assert.Equal(7, Print(new PrintYHDCGndbg(Registration(45, 20, 50), 0, 0)).Length);
+
+        // No imports: production takes the 8 rows left, so transfers keep 3 and 5 go on a page.
+        Assert.Equal(3, Print(new PrintYHDCGndbg(Registration(0, 8, 8), 0, 0)).Length);
     }
 
     [Fact]
@@ -135,5 +142,15 @@ public class PrintTests
         // Cover, table one for each certificate list, table two, table three over two pages.
         Assert.Equal(6, Print(new PrintNewCRCndbg(report, 0, 0)).Length);
         Assert.Equal(16, report.SN.Length);
+
+        // No investment records, and a first-activity date that is not year-month-day.
+        var declaration = Declaration();
+        declaration.YJSCtime = "";
+        report = new AnnualReport { BGTXtime = "2016-1-15", OperationRecords = new List<DeclarationRecord> { declaration } };
+        Assert.Equal(2, Print(new PrintNewCRCndbg(report, 0, 0)).Length);
+
+        // No imports: production takes the 12 rows left, so transfers keep 7 and 7 go on a page.
+        report = new AnnualReport { BGTXtime = "2016-1-15", InvestmentRecords = new List<ChemicalRegistrationReport> { Registration(0, 12, 14) } };
+        Assert.Equal(4, Print(new PrintNewCRCndbg(report, 0, 0)).Length);
     }
 }
