@@ -117,15 +117,11 @@ namespace IxriBex
         //厘米转像素
         private float CmToPx(float CM)
         {
-            float px;
-            px = Convert.ToSingle((CM / 2.54) * UseDpi);
-            return px;
+            return Convert.ToSingle((CM / 2.54) * UseDpi);
         }
         private float CmToPx(double CM)
         {
-            float px;
-            px = Convert.ToSingle((CM / 2.54) * UseDpi);
-            return px;
+            return Convert.ToSingle((CM / 2.54) * UseDpi);
         }
 
 

@@ -88,18 +88,14 @@ namespace IxriBex
         //转化为象素
         private float CmToPx(float CM)
         {
-            float px;
             // For example, 2.54 cm gives 100 units and 1.8 cm gives about 70.9. The frame from 1.8
             // to 18.3 cm is 16.5 cm wide.
-            px = px = Convert.ToSingle(CM / 2.54 * UseDpi);
-            return px;
+            return Convert.ToSingle(CM / 2.54 * UseDpi);
         }
 
         private float CmToPx(double CM)
         {
-            float px;
-            px = px = Convert.ToSingle(CM / 2.54 * UseDpi);
-            return px;
+            return Convert.ToSingle(CM / 2.54 * UseDpi);
         }
 
         private void IniAlignment()
@@ -187,16 +183,16 @@ namespace IxriBex
                 UseX = 1.8;
                 Dwith = 11;
                 DHigth = 1;
-                g.DrawString("新化学物质年度报告表", new Font("华文中宋", 18), Brushes.Black, new RectangleF((float)(CmToPx(UseX)), (float)(CmToPx(UseY)), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat);
+                g.DrawString("新化学物质年度报告表", new Font("华文中宋", 18), Brushes.Black, new RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat);
                 UseY = 3.8;
-                g.DrawString("（无实际活动）", new Font("华文中宋", 17), Brushes.Black, new RectangleF((float)(CmToPx(UseX)), (float)(CmToPx(UseY)), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat);
+                g.DrawString("（无实际活动）", new Font("华文中宋", 17), Brushes.Black, new RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat);
 
 
                 UseX = UseX + Dwith;
                 Dwith = 5.5;
                 // The receipt number and time box sits to the right of the 11 cm title cell, from
                 // x = 12.8 to 18.3. It spans 2 cm, down to the first rule at 4.8 cm.
-                g.DrawString("接收编号：\n\n接收时间：\n", new Font("华文中宋", 9), Brushes.Black, new RectangleF((float)(CmToPx(UseX)), CmToPx(3.0f), CmToPx(Dwith), CmToPx(2.0)), aRectFormat2);
+                g.DrawString("接收编号：\n\n接收时间：\n", new Font("华文中宋", 9), Brushes.Black, new RectangleF(CmToPx(UseX), CmToPx(3.0f), CmToPx(Dwith), CmToPx(2.0)), aRectFormat2);
 
                 g.DrawLine(pen2, CmToPx(12.8), CmToPx(3.0f), CmToPx(12.8), CmToPx(UseY + DHigth));
                 UseY = UseY + DHigth;
@@ -205,7 +201,7 @@ namespace IxriBex
                 UseX = 1.8;
                 Dwith = 16.5;
                 DHigth = 0.6;
-                g.DrawString("填表声明", new Font("宋体", 10, FontStyle.Bold), Brushes.Black, new RectangleF((float)(CmToPx(UseX)), (float)(CmToPx(UseY)), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
+                g.DrawString("填表声明", new Font("宋体", 10, FontStyle.Bold), Brushes.Black, new RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
                 UseY = UseY + DHigth;
                 g.DrawLine(pen2, CmToPx(1.8), CmToPx(UseY), CmToPx(18.3), CmToPx(UseY));
 
@@ -214,19 +210,19 @@ namespace IxriBex
                 DHigth = 3.0;
                 // The fill-in date is the date of printing, not a value from the report.
                 string str = "我声明：\n   (一) 熟悉《新化学物质环境管理办法》(环境保护部第7号令)及《新化学物质申报登记指南》（环办[2010]124号）要求，并严格遵守相关的规定；\n   (二) 提交报告表的所有资料真实可靠，来源合法，未侵犯他人权益。如有不实之处，本人承担由此导致的一切法律责任。\n                                                               (登记证持有人公章 ) \n\n                                                       填表日期： " + DateTime.Now.Year + " 年 " + DateTime.Now.Month + " 月 " + DateTime.Now.Day + " 日 ";
-                g.DrawString(str, new Font("宋体", 9), Brushes.Black, new RectangleF((float)(CmToPx(UseX)), (float)(CmToPx(UseY)), CmToPx(Dwith), CmToPx(3.0)), aRectFormat2);
+                g.DrawString(str, new Font("宋体", 9), Brushes.Black, new RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(3.0)), aRectFormat2);
                 UseY = UseY + DHigth;
                 g.DrawLine(pen2, CmToPx(1.8), CmToPx(UseY), CmToPx(18.3), CmToPx(UseY));
 
                 UseX = 1.8;
                 Dwith = 3.0;
                 DHigth = 0.6;
-                g.DrawString("1.报告年度", new Font("宋体", 10, FontStyle.Bold), Brushes.Black, new RectangleF((float)(CmToPx(UseX)), (float)(CmToPx(UseY)), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
+                g.DrawString("1.报告年度", new Font("宋体", 10, FontStyle.Bold), Brushes.Black, new RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
                 UseX = 5.0;
                 Dwith = 10.0;
                 DHigth = 0.6;
 
-                g.DrawString(Report.Wyears + " 年度", new Font("宋体", 9), Brushes.Black, new RectangleF((float)CmToPx(UseX), (float)CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
+                g.DrawString(Report.Wyears + " 年度", new Font("宋体", 9), Brushes.Black, new RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
                 g.DrawLine(pen2, CmToPx(4.5), CmToPx(UseY), CmToPx(4.5), CmToPx(UseY + 0.6));
 
                 UseY = UseY + DHigth;
@@ -235,7 +231,7 @@ namespace IxriBex
                 UseX = 1.8;
                 Dwith = 10.0;
                 DHigth = 0.6;
-                g.DrawString("2.登记证持有人信息", new Font("宋体", 10, FontStyle.Bold), Brushes.Black, new RectangleF((float)(CmToPx(UseX)), (float)(CmToPx(UseY)), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
+                g.DrawString("2.登记证持有人信息", new Font("宋体", 10, FontStyle.Bold), Brushes.Black, new RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
 
                 UseY = UseY + DHigth;
                 g.DrawLine(pen2, CmToPx(1.8), CmToPx(UseY), CmToPx(18.3), CmToPx(UseY));
@@ -245,8 +241,8 @@ namespace IxriBex
                 UseX = 2.0;
                 Dwith = 10.0;
                 DHigth = 0.6;
-                g.DrawString("持有人名称", new Font("宋体", 9), Brushes.Black, new RectangleF((float)(CmToPx(UseX)), (float)(CmToPx(UseY)), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
-                g.DrawString(Report.WcyrName, new Font("宋体", 9), Brushes.Black, new RectangleF((float)(CmToPx(4.5)), (float)(CmToPx(UseY)), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
+                g.DrawString("持有人名称", new Font("宋体", 9), Brushes.Black, new RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
+                g.DrawString(Report.WcyrName, new Font("宋体", 9), Brushes.Black, new RectangleF(CmToPx(4.5), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
 
                 UseY = UseY + DHigth;
                 g.DrawLine(pen2, CmToPx(1.8), CmToPx(UseY), CmToPx(18.3), CmToPx(UseY));
@@ -258,11 +254,11 @@ namespace IxriBex
                 UseX = 2.0;
                 Dwith = 10.0;
                 DHigth = 0.6;
-                g.DrawString("联系人", new Font("宋体", 9), Brushes.Black, new RectangleF((float)(CmToPx(UseX)), (float)(CmToPx(UseY)), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
-                g.DrawString(Report.WLxrName, new Font("宋体", 9), Brushes.Black, new RectangleF((float)(CmToPx(4.5)), (float)(CmToPx(UseY)), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
+                g.DrawString("联系人", new Font("宋体", 9), Brushes.Black, new RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
+                g.DrawString(Report.WLxrName, new Font("宋体", 9), Brushes.Black, new RectangleF(CmToPx(4.5), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
 
-                g.DrawString("固定电话", new Font("宋体", 9), Brushes.Black, new RectangleF((float)(CmToPx(UseX + 8.5)), (float)(CmToPx(UseY)), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
-                g.DrawString(Report.WLxrPhone, new Font("宋体", 9), Brushes.Black, new RectangleF((float)(CmToPx(12.5)), (float)(CmToPx(UseY)), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
+                g.DrawString("固定电话", new Font("宋体", 9), Brushes.Black, new RectangleF(CmToPx(UseX + 8.5), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
+                g.DrawString(Report.WLxrPhone, new Font("宋体", 9), Brushes.Black, new RectangleF(CmToPx(12.5), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
 
                 UseY = UseY + DHigth;
                 g.DrawLine(pen2, CmToPx(1.8), CmToPx(UseY), CmToPx(18.3), CmToPx(UseY));
@@ -270,11 +266,11 @@ namespace IxriBex
                 UseX = 2.0;
                 Dwith = 10.0;
                 DHigth = 0.6;
-                g.DrawString("手机", new Font("宋体", 9), Brushes.Black, new RectangleF((float)(CmToPx(UseX)), (float)(CmToPx(UseY)), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
-                g.DrawString(Report.WLxrMoblie, new Font("宋体", 9), Brushes.Black, new RectangleF((float)(CmToPx(4.5)), (float)(CmToPx(UseY)), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
+                g.DrawString("手机", new Font("宋体", 9), Brushes.Black, new RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
+                g.DrawString(Report.WLxrMoblie, new Font("宋体", 9), Brushes.Black, new RectangleF(CmToPx(4.5), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
 
-                g.DrawString("E-mail", new Font("宋体", 9), Brushes.Black, new RectangleF((float)(CmToPx(UseX + 8.5)), (float)(CmToPx(UseY)), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
-                g.DrawString(Report.WLxrEmail, new Font("宋体", 9), Brushes.Black, new RectangleF((float)(CmToPx(12.5)), (float)(CmToPx(UseY)), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
+                g.DrawString("E-mail", new Font("宋体", 9), Brushes.Black, new RectangleF(CmToPx(UseX + 8.5), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
+                g.DrawString(Report.WLxrEmail, new Font("宋体", 9), Brushes.Black, new RectangleF(CmToPx(12.5), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
 
                 UseY = UseY + DHigth;
                 g.DrawLine(pen2, CmToPx(1.8), CmToPx(UseY), CmToPx(18.3), CmToPx(UseY));
@@ -282,7 +278,7 @@ namespace IxriBex
                 UseX = 1.8;
                 Dwith = 10.0;
                 DHigth = 0.6;
-                g.DrawString("3.登记证信息", new Font("宋体", 10, FontStyle.Bold), Brushes.Black, new RectangleF((float)(CmToPx(UseX)), (float)(CmToPx(UseY)), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
+                g.DrawString("3.登记证信息", new Font("宋体", 10, FontStyle.Bold), Brushes.Black, new RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
                 UseY = UseY + DHigth;
                 g.DrawLine(pen2, CmToPx(1.8), CmToPx(UseY), CmToPx(18.3), CmToPx(UseY));
 
@@ -291,7 +287,7 @@ namespace IxriBex
                 DHigth = 0.6;
                 // The column titles are placed with spaces so they fall between the dividers at
                 // 3.0 and 8.8 cm. Changing the text or font moves them.
-                g.DrawString("序号                  登记证号                                      申报人名称", new Font("宋体", 9), Brushes.Black, new RectangleF((float)(CmToPx(UseX)), (float)(CmToPx(UseY)), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
+                g.DrawString("序号                  登记证号                                      申报人名称", new Font("宋体", 9), Brushes.Black, new RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
                 g.DrawLine(pen2, CmToPx(3.0), CmToPx(UseY), CmToPx(3.0), CmToPx(UseY + 0.6));
                 g.DrawLine(pen2, CmToPx(8.8), CmToPx(UseY), CmToPx(8.8), CmToPx(UseY + 0.6));
 
@@ -312,19 +308,19 @@ namespace IxriBex
                         UseX = 1.8;
                         Dwith = 1.2;
                         DHigth = 0.6;
-                        g.DrawString(str1, new Font("宋体", 9), Brushes.Black, new RectangleF((float)(CmToPx(UseX)), (float)(CmToPx(UseY)), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
+                        g.DrawString(str1, new Font("宋体", 9), Brushes.Black, new RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
                         g.DrawLine(pen2, CmToPx(3.0), CmToPx(UseY), CmToPx(3.0), CmToPx(UseY + 0.6));
 
                         UseX = 3.0;
                         Dwith = 6.0;
                         DHigth = 0.6;
-                        g.DrawString(Report.Items[i].DjzNumber, new Font("宋体", 9), Brushes.Black, new RectangleF((float)(CmToPx(UseX)), (float)(CmToPx(UseY)), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
+                        g.DrawString(Report.Items[i].DjzNumber, new Font("宋体", 9), Brushes.Black, new RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
                         g.DrawLine(pen2, CmToPx(8.8), CmToPx(UseY), CmToPx(8.8), CmToPx(UseY + 0.6));
 
                         UseX = 8.8;
                         Dwith = 7.8;
                         DHigth = 0.6;
-                        g.DrawString(Report.Items[i].wuSBRname, new Font("宋体", 9), Brushes.Black, new RectangleF((float)(CmToPx(UseX)), (float)(CmToPx(UseY)), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
+                        g.DrawString(Report.Items[i].wuSBRname, new Font("宋体", 9), Brushes.Black, new RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
                         UseY = UseY + DHigth;
 
                         g.DrawLine(pen2, CmToPx(1.8), CmToPx(UseY), CmToPx(18.3), CmToPx(UseY));
@@ -342,7 +338,7 @@ namespace IxriBex
                                 UseX = 1.8;
                                 Dwith = 10.0;
                                 DHigth = 0.6;
-                                g.DrawString("4.其他情况说明", new Font("宋体", 10, FontStyle.Bold), Brushes.Black, new RectangleF((float)(CmToPx(UseX)), (float)(CmToPx(UseY)), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
+                                g.DrawString("4.其他情况说明", new Font("宋体", 10, FontStyle.Bold), Brushes.Black, new RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
                                 UseY = UseY + DHigth;
                                 g.DrawLine(pen2, CmToPx(1.8), CmToPx(UseY), CmToPx(18.3), CmToPx(UseY));
 
@@ -352,7 +348,7 @@ namespace IxriBex
                                 DHigth = 27.0 - UseY;
 
                                 // The 0.05 cm offset keeps the text off the rule above.
-                                g.DrawString(Report.WzdglOthers, new Font("宋体", 9), Brushes.Black, new RectangleF((float)CmToPx(UseX), (float)CmToPx(UseY + 0.05), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat5);
+                                g.DrawString(Report.WzdglOthers, new Font("宋体", 9), Brushes.Black, new RectangleF(CmToPx(UseX), CmToPx(UseY + 0.05), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat5);
 
                                 page += 1;
                                 e.HasMorePages = true;
@@ -366,7 +362,7 @@ namespace IxriBex
                 UseX = 1.8;
                 Dwith = 10.0;
                 DHigth = 0.6;
-                g.DrawString("4.其他情况说明", new Font("宋体", 10, FontStyle.Bold), Brushes.Black, new RectangleF((float)CmToPx(UseX), (float)CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
+                g.DrawString("4.其他情况说明", new Font("宋体", 10, FontStyle.Bold), Brushes.Black, new RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
                 UseY = UseY + DHigth;
                 g.DrawLine(pen2, CmToPx(1.8), CmToPx(UseY), CmToPx(18.3), CmToPx(UseY));
 
@@ -376,7 +372,7 @@ namespace IxriBex
                 // 13.2 cm tall.
                 DHigth = 27.0 - UseY;
 
-                g.DrawString(Report.WzdglOthers, new Font("宋体", 9), Brushes.Black, new RectangleF((float)CmToPx(UseX), (float)CmToPx(UseY + 0.05), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat5);
+                g.DrawString(Report.WzdglOthers, new Font("宋体", 9), Brushes.Black, new RectangleF(CmToPx(UseX), CmToPx(UseY + 0.05), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat5);
 
                 // Clearing F1 keeps later calls from drawing the first page again.
                 F1 = 0;
@@ -396,14 +392,14 @@ namespace IxriBex
                     UseY = 3.0;
                     Dwith = 10.0;
                     DHigth = 0.6;
-                    g.DrawString("3.登记证信息附页", new Font("宋体", 10, FontStyle.Bold), Brushes.Black, new RectangleF((float)(CmToPx(UseX)), (float)(CmToPx(UseY)), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
+                    g.DrawString("3.登记证信息附页", new Font("宋体", 10, FontStyle.Bold), Brushes.Black, new RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
                     UseY = UseY + DHigth;
                     g.DrawLine(pen2, CmToPx(1.8), CmToPx(UseY), CmToPx(18.3), CmToPx(UseY));
 
                     UseX = 1.8;
                     Dwith = 16.8;
                     DHigth = 0.6;
-                    g.DrawString("序号                           登记证号                                      申报人名称", new Font("宋体", 9), Brushes.Black, new RectangleF((float)(CmToPx(UseX)), (float)(CmToPx(UseY)), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
+                    g.DrawString("序号                           登记证号                                      申报人名称", new Font("宋体", 9), Brushes.Black, new RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
                     g.DrawLine(pen2, CmToPx(3.0), CmToPx(UseY), CmToPx(3.0), CmToPx(UseY + 0.6));
                     g.DrawLine(pen2, CmToPx(8.8), CmToPx(UseY), CmToPx(8.8), CmToPx(UseY + 0.6));
                     UseY = UseY + DHigth;
@@ -422,19 +418,19 @@ namespace IxriBex
                             UseX = 1.8;
                             Dwith = 1.2;
                             DHigth = 0.6;
-                            g.DrawString(str1, new Font("宋体", 9), Brushes.Black, new RectangleF((float)CmToPx(UseX), (float)CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
+                            g.DrawString(str1, new Font("宋体", 9), Brushes.Black, new RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
                             g.DrawLine(pen2, CmToPx(3.0), CmToPx(UseY), CmToPx(3.0), CmToPx(UseY + 0.6));
 
                             UseX = 3.0;
                             Dwith = 6.0;
                             DHigth = 0.6;
-                            g.DrawString(Report.Items[j].DjzNumber, new Font("宋体", 9), Brushes.Black, new RectangleF((float)(CmToPx(UseX)), (float)(CmToPx(UseY)), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
+                            g.DrawString(Report.Items[j].DjzNumber, new Font("宋体", 9), Brushes.Black, new RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
                             g.DrawLine(pen2, CmToPx(8.8), CmToPx(UseY), CmToPx(8.8), CmToPx(UseY + 0.6));
 
                             UseX = 8.8;
                             Dwith = 7.8;
                             DHigth = 0.6;
-                            g.DrawString(Report.Items[j].wuSBRname, new Font("宋体", 9), Brushes.Black, new RectangleF((float)CmToPx(UseX), (float)CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
+                            g.DrawString(Report.Items[j].wuSBRname, new Font("宋体", 9), Brushes.Black, new RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
                             UseY = UseY + DHigth;
                             g.DrawLine(pen2, CmToPx(1.8), CmToPx(UseY), CmToPx(18.3), CmToPx(UseY));
 
@@ -483,7 +479,7 @@ namespace IxriBex
             {
                 // The readable serial number is drawn above the frame at (2.0, 2.0) cm, in the
                 // form returned by Tool.GetPrintIDString.
-                g.DrawString("SN:" + Tool.GetPrintIDString(Report.SerialNumber), new Font("宋体", 10, FontStyle.Bold), Brushes.Black, (float)CmToPx(2.0f), (float)CmToPx(2.0f));
+                g.DrawString("SN:" + Tool.GetPrintIDString(Report.SerialNumber), new Font("宋体", 10, FontStyle.Bold), Brushes.Black, CmToPx(2.0f), CmToPx(2.0f));
             }
         }
 
