@@ -123,10 +123,10 @@ namespace IxriBex
 
             aRectFormat4 = new StringFormat();
             aRectFormat4.Alignment = StringAlignment.Near;
-            aRectFormat4.LineAlignment = StringAlignment.Center; ;
+            aRectFormat4.LineAlignment = StringAlignment.Center;
             aRectFormat41 = new StringFormat();
             aRectFormat41.Alignment = StringAlignment.Far;
-            aRectFormat41.LineAlignment = StringAlignment.Center; ;
+            aRectFormat41.LineAlignment = StringAlignment.Center;
 
             aRectFormat5 = new StringFormat();
             aRectFormat5.Alignment = StringAlignment.Near;
