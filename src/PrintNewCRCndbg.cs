@@ -188,10 +188,9 @@ namespace IxriBex
             // and later print runs then reuse the same SN for the text and the barcode.
             if (print == 0 && string.IsNullOrEmpty(NewCRCndbg.SN))
             {
-                string getID = "NewCRCNDBG";
                 // The seed is the current time, its milliseconds and a fixed tag. The first 16 hex
                 // characters of its MD5 form the SN.
-                string seed = DateTime.Now.ToString() + DateTime.Now.Millisecond.ToString() + getID;
+                string seed = DateTime.Now.ToString() + DateTime.Now.Millisecond.ToString() + "NewCRCNDBG";
                 NewCRCndbg.SN = FormsAuthentication.HashPasswordForStoringInConfigFile(seed, "md5").Substring(0, 16);
             }
             this.Sn = NewCRCndbg.SN;

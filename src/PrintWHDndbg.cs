@@ -157,16 +157,14 @@ namespace IxriBex
 
             Graphics g = e.Graphics;
 
-            string currDateTime = "";
             // A serial number is made only when print is 0 and the report has none. It is stored
             // on the report, so later passes over the same report reuse it and the barcode stays
             // the same. It is the first 16 hex characters of the MD5 of the current time, its
             // milliseconds and a fixed suffix.
             if ((print == 0) && string.IsNullOrEmpty(Report.SerialNumber))
             {
-                currDateTime = "WHDndbg";
-                currDateTime = DateTime.Now.ToString() + DateTime.Now.Millisecond.ToString() + currDateTime;
-                Report.SerialNumber = FormsAuthentication.HashPasswordForStoringInConfigFile(currDateTime, "md5").Substring(0, 16);
+                string seed = DateTime.Now.ToString() + DateTime.Now.Millisecond.ToString() + "WHDndbg";
+                Report.SerialNumber = FormsAuthentication.HashPasswordForStoringInConfigFile(seed, "md5").Substring(0, 16);
             }
 
             SerialNumber = Report.SerialNumber;

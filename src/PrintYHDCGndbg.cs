@@ -166,15 +166,13 @@ namespace IxriBex
         {
             base.OnPrintPage(e);
             Graphics g = e.Graphics;
-            string sn = "";
             // A serial is made only when pr is 0 and the report has none yet. Once assigned, later
             // pages and later print runs reuse it instead of making a new one.
             if ((print == 0) && string.IsNullOrEmpty(ReportData.SerialNumber))
             {
-                sn = "YHDCGndbg";
                 // The seed is the current time, its milliseconds and a fixed tag. Two reports
                 // printed at the same moment can therefore get the same serial.
-                string seed = DateTime.Now.ToString() + DateTime.Now.Millisecond.ToString() + sn;
+                string seed = DateTime.Now.ToString() + DateTime.Now.Millisecond.ToString() + "YHDCGndbg";
                 // The MD5 digest comes back as a 32-character hex string, and only its first 16
                 // characters are kept.
                 ReportData.SerialNumber = FormsAuthentication.HashPasswordForStoringInConfigFile(seed, "md5").Substring(0, 16);

@@ -158,17 +158,15 @@ namespace IxriBex
         {
             base.OnPrintPage(e);
             Graphics g = e.Graphics;
-            string nameID = "";
             // A new serial number is only made when print is 0 and the record has none yet, null
             // or empty.
             if (print == 0 && string.IsNullOrEmpty(Report.SerialNumber))
             {
-                nameID = "YHDJYndbg";
-                string prestr = DateTime.Now.ToString() + (DateTime.Now.Millisecond).ToString() + nameID;
+                string seed = DateTime.Now.ToString() + DateTime.Now.Millisecond.ToString() + "YHDJYndbg";
                 // The serial number is the first 16 hex characters of an MD5 hash over the current
                 // time, its milliseconds and the form name. It is written back into Report, so
                 // later prints of the same record reuse it instead of making a new one.
-                Report.SerialNumber = FormsAuthentication.HashPasswordForStoringInConfigFile(prestr, "md5").Substring(0, 16);
+                Report.SerialNumber = FormsAuthentication.HashPasswordForStoringInConfigFile(seed, "md5").Substring(0, 16);
             }
             // This copy must follow the generation step so that the public SerialNumber field
             // matches what printSn1 and printSn2 read from Report.
