@@ -227,8 +227,8 @@ namespace IxriBex
                 g.DrawLine(this.pen2, CmToPx(1.8), CmToPx(UseY), CmToPx(18.3), CmToPx(UseY));
                 // BGTXtime in "year-month-day" form prints as a date. Fewer parts print as they
                 // stand.
-                string[] data = NewCRCndbg.BGTXtime.Split(new char[] { '-' });
-                string date = data.Length < 3 ? NewCRCndbg.BGTXtime : data[0] + "年" + data[1] + "月" + data[2] + "日";
+                string[] dateParts = NewCRCndbg.BGTXtime.Split(new char[] { '-' });
+                string date = dateParts.Length < 3 ? NewCRCndbg.BGTXtime : dateParts[0] + "年" + dateParts[1] + "月" + dateParts[2] + "日";
                 string text = "我声明：\n   (一) 熟悉《新化学物质环境管理办法》(环境保护部第7号令)及《新化学物质申报登记指南》（环办[2010]124号）要求，并严格遵守相关的规定；\n   (二) 提交报告表的所有资料真实可靠，来源合法，未侵犯他人权益。如有不实之处，本人承担由此导致的一切法律责任。\n\n\n\n法定代表人签字：                                        "
                     + "(登记证持有人公章) \n\n\n                                                  填表日期： " + date;
                 UseX = 1.8; Dwith = 16.8; DHigth = 5.5;
@@ -751,8 +751,8 @@ namespace IxriBex
 
                     // YJSCtime prints as a date when it holds three dash-separated parts, else as
                     // it stands.
-                    string[] data = NewCRCndbg.OperationRecords[i2].YJSCtime.Split(new char[] { '-' });
-                    string date = data.Length < 3 ? NewCRCndbg.OperationRecords[i2].YJSCtime : data[0] + "年" + data[1] + "月" + data[2] + "日";
+                    string[] dateParts = NewCRCndbg.OperationRecords[i2].YJSCtime.Split(new char[] { '-' });
+                    string date = dateParts.Length < 3 ? NewCRCndbg.OperationRecords[i2].YJSCtime : dateParts[0] + "年" + dateParts[1] + "月" + dateParts[2] + "日";
 
                     UseX = 13.0; Dwith = 4.5; DHigth = 0.6;
                     g.DrawString(date, new Font("宋体", 9), System.Drawing.Brushes.Black,
@@ -1343,8 +1343,8 @@ namespace IxriBex
                             UseX = 3.0; Dwith = 2.5; DHigth = 0.6;
                             // A log date in "year-month-day" form prints as a date, any other as it
                             // stands.
-                            string[] jkjlTime = NewCRCndbg.InvestmentRecords[i3].ImportRecords[i].jkjlTime.Split(new char[] { '-' });
-                            string date = jkjlTime.Length < 3 ? NewCRCndbg.InvestmentRecords[i3].ImportRecords[i].jkjlTime : jkjlTime[0] + "年" + jkjlTime[1] + "月" + jkjlTime[2] + "日";
+                            string[] dateParts = NewCRCndbg.InvestmentRecords[i3].ImportRecords[i].jkjlTime.Split(new char[] { '-' });
+                            string date = dateParts.Length < 3 ? NewCRCndbg.InvestmentRecords[i3].ImportRecords[i].jkjlTime : dateParts[0] + "年" + dateParts[1] + "月" + dateParts[2] + "日";
                             g.DrawString(date, new Font("宋体", 9), System.Drawing.Brushes.Black,
                                          new System.Drawing.RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
                             g.DrawLine(pen2, CmToPx(5.5), CmToPx(UseY), CmToPx(5.5), CmToPx(UseY + 0.6));
@@ -1432,8 +1432,8 @@ namespace IxriBex
                             g.DrawLine(this.pen2, CmToPx(3.0), CmToPx(UseY), CmToPx(3.0), CmToPx(UseY + 0.6));
 
                             UseX = 3.0; Dwith = 2.5; DHigth = 0.6;
-                            string[] jkjlTime = NewCRCndbg.InvestmentRecords[i3].ProductionRecords[i].scjlSTime.Split(new char[] { '-' });
-                            string date = jkjlTime.Length < 3 ? NewCRCndbg.InvestmentRecords[i3].ProductionRecords[i].scjlSTime : jkjlTime[0] + "年" + jkjlTime[1] + "月" + jkjlTime[2] + "日";
+                            string[] dateParts = NewCRCndbg.InvestmentRecords[i3].ProductionRecords[i].scjlSTime.Split(new char[] { '-' });
+                            string date = dateParts.Length < 3 ? NewCRCndbg.InvestmentRecords[i3].ProductionRecords[i].scjlSTime : dateParts[0] + "年" + dateParts[1] + "月" + dateParts[2] + "日";
                             g.DrawString(date, new Font("宋体", 9), System.Drawing.Brushes.Black,
                                          new System.Drawing.RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
 
@@ -1526,8 +1526,8 @@ namespace IxriBex
                             g.DrawLine(this.pen2, CmToPx(3.0), CmToPx(UseY), CmToPx(3.0), CmToPx(UseY + 0.6));
 
                             UseX = 3.0; Dwith = 2.5; DHigth = 0.6;
-                            string[] jkjlTime = NewCRCndbg.InvestmentRecords[i3].UsageRecords[i].zyjlTime.Split(new char[] { '-' });
-                            string date = jkjlTime.Length < 3 ? NewCRCndbg.InvestmentRecords[i3].UsageRecords[i].zyjlTime : jkjlTime[0] + "年" + jkjlTime[1] + "月" + jkjlTime[2] + "日";
+                            string[] dateParts = NewCRCndbg.InvestmentRecords[i3].UsageRecords[i].zyjlTime.Split(new char[] { '-' });
+                            string date = dateParts.Length < 3 ? NewCRCndbg.InvestmentRecords[i3].UsageRecords[i].zyjlTime : dateParts[0] + "年" + dateParts[1] + "月" + dateParts[2] + "日";
                             g.DrawString(date, new Font("宋体", 9), System.Drawing.Brushes.Black,
                                          new System.Drawing.RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
                             g.DrawLine(pen2, CmToPx(5.5), CmToPx(UseY), CmToPx(5.5), CmToPx(UseY + 0.6));
@@ -1981,8 +1981,8 @@ namespace IxriBex
                         g.DrawLine(this.pen2, CmToPx(3.0), CmToPx(UseY), CmToPx(3.0), CmToPx(UseY + 0.6));
 
                         UseX = 3.0; Dwith = 2.5; DHigth = 0.6;
-                        string[] jkjlTime = NewCRCndbg.InvestmentRecords[i3].ImportRecords[i].jkjlTime.Split(new char[] { '-' });
-                        string date = jkjlTime.Length < 3 ? NewCRCndbg.InvestmentRecords[i3].ImportRecords[i].jkjlTime : jkjlTime[0] + "年" + jkjlTime[1] + "月" + jkjlTime[2] + "日";
+                        string[] dateParts = NewCRCndbg.InvestmentRecords[i3].ImportRecords[i].jkjlTime.Split(new char[] { '-' });
+                        string date = dateParts.Length < 3 ? NewCRCndbg.InvestmentRecords[i3].ImportRecords[i].jkjlTime : dateParts[0] + "年" + dateParts[1] + "月" + dateParts[2] + "日";
                         g.DrawString(date, new Font("宋体", 9), System.Drawing.Brushes.Black,
                                      new System.Drawing.RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
                         g.DrawLine(pen2, CmToPx(5.5), CmToPx(UseY), CmToPx(5.5), CmToPx(UseY + 0.6));
@@ -2083,8 +2083,8 @@ namespace IxriBex
                         g.DrawLine(this.pen2, CmToPx(3.0), CmToPx(UseY), CmToPx(3.0), CmToPx(UseY + 0.6));
 
                         UseX = 3.0; Dwith = 2.5; DHigth = 0.6;
-                        string[] jkjlTime = NewCRCndbg.InvestmentRecords[i3].ProductionRecords[i].scjlSTime.Split(new char[] { '-' });
-                        string date = jkjlTime.Length < 3 ? NewCRCndbg.InvestmentRecords[i3].ProductionRecords[i].scjlSTime : jkjlTime[0] + "年" + jkjlTime[1] + "月" + jkjlTime[2] + "日";
+                        string[] dateParts = NewCRCndbg.InvestmentRecords[i3].ProductionRecords[i].scjlSTime.Split(new char[] { '-' });
+                        string date = dateParts.Length < 3 ? NewCRCndbg.InvestmentRecords[i3].ProductionRecords[i].scjlSTime : dateParts[0] + "年" + dateParts[1] + "月" + dateParts[2] + "日";
                         g.DrawString(date, new Font("宋体", 9), System.Drawing.Brushes.Black,
                                      new System.Drawing.RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
 
@@ -2181,8 +2181,8 @@ namespace IxriBex
                         g.DrawLine(this.pen2, CmToPx(3.0), CmToPx(UseY), CmToPx(3.0), CmToPx(UseY + 0.6));
 
                         UseX = 3.0; Dwith = 2.5; DHigth = 0.6;
-                        string[] jkjlTime = NewCRCndbg.InvestmentRecords[i3].UsageRecords[i].zyjlTime.Split(new char[] { '-' });
-                        string date = jkjlTime.Length < 3 ? NewCRCndbg.InvestmentRecords[i3].UsageRecords[i].zyjlTime : jkjlTime[0] + "年" + jkjlTime[1] + "月" + jkjlTime[2] + "日";
+                        string[] dateParts = NewCRCndbg.InvestmentRecords[i3].UsageRecords[i].zyjlTime.Split(new char[] { '-' });
+                        string date = dateParts.Length < 3 ? NewCRCndbg.InvestmentRecords[i3].UsageRecords[i].zyjlTime : dateParts[0] + "年" + dateParts[1] + "月" + dateParts[2] + "日";
                         g.DrawString(date, new Font("宋体", 9), System.Drawing.Brushes.Black,
                                      new System.Drawing.RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
                         g.DrawLine(pen2, CmToPx(5.5), CmToPx(UseY), CmToPx(5.5), CmToPx(UseY + 0.6));

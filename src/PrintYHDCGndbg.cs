@@ -459,11 +459,11 @@ namespace IxriBex
                         UseX = 3;
                         Dwith = 2.5;
                         DHigth = 0.6;
-                        string[] s2 = ReportData.ImportRecords[i].jkjlTime.Split('-');
+                        string[] dateParts = ReportData.ImportRecords[i].jkjlTime.Split('-');
                         // A record date that splits on '-' into at least three parts, as in
                         // "2015-03-08", prints as a date. One with fewer parts prints as it stands.
-                        string ss = s2.Length < 3 ? ReportData.ImportRecords[i].jkjlTime : s2[0] + "年" + s2[1] + "月" + s2[2] + "日";
-                        g.DrawString(ss, new Font("宋体", 9), Brushes.Black, new RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
+                        string date = dateParts.Length < 3 ? ReportData.ImportRecords[i].jkjlTime : dateParts[0] + "年" + dateParts[1] + "月" + dateParts[2] + "日";
+                        g.DrawString(date, new Font("宋体", 9), Brushes.Black, new RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
                         g.DrawLine(pen2, CmToPx(5.5), CmToPx(UseY), CmToPx(5.5), CmToPx(UseY + 0.6));
                         UseX = 5.5;
                         Dwith = 1.7;
@@ -548,9 +548,9 @@ namespace IxriBex
                         UseX = 3;
                         Dwith = 2.5;
                         DHigth = 0.6;
-                        string[] s2 = ReportData.ProductionRecords[i].scjlSTime.Split('-');
-                        string ss = s2.Length < 3 ? ReportData.ProductionRecords[i].scjlSTime : s2[0] + "年" + s2[1] + "月" + s2[2] + "日";
-                        g.DrawString(ss, new Font("宋体", 9), Brushes.Black, new RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
+                        string[] dateParts = ReportData.ProductionRecords[i].scjlSTime.Split('-');
+                        string date = dateParts.Length < 3 ? ReportData.ProductionRecords[i].scjlSTime : dateParts[0] + "年" + dateParts[1] + "月" + dateParts[2] + "日";
+                        g.DrawString(date, new Font("宋体", 9), Brushes.Black, new RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
                         g.DrawLine(pen2, CmToPx(5.5), CmToPx(UseY), CmToPx(5.5), CmToPx(UseY + 0.6));
                         UseX = 5.5;
                         Dwith = 2;
@@ -635,9 +635,9 @@ namespace IxriBex
                         UseX = 3;
                         Dwith = 2.5;
                         DHigth = 0.6;
-                        string[] s2 = ReportData.UsageRecords[i].zyjlTime.Split('-');
-                        string ss = s2.Length < 3 ? ReportData.UsageRecords[i].zyjlTime : s2[0] + "年" + s2[1] + "月" + s2[2] + "日";
-                        g.DrawString(ss, new Font("宋体", 9), Brushes.Black, new RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
+                        string[] dateParts = ReportData.UsageRecords[i].zyjlTime.Split('-');
+                        string date = dateParts.Length < 3 ? ReportData.UsageRecords[i].zyjlTime : dateParts[0] + "年" + dateParts[1] + "月" + dateParts[2] + "日";
+                        g.DrawString(date, new Font("宋体", 9), Brushes.Black, new RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
                         g.DrawLine(pen2, CmToPx(5.5), CmToPx(UseY), CmToPx(5.5), CmToPx(UseY + 0.6));
                         UseX = 5.5;
                         Dwith = 1.7;
@@ -1077,9 +1077,9 @@ namespace IxriBex
                                 UseX = 3;
                                 Dwith = 2.5;
                                 DHigth = 0.6;
-                                string[] s2 = ReportData.ImportRecords[i].jkjlTime.Split('-');
-                                string ss = s2.Length < 3 ? ReportData.ImportRecords[i].jkjlTime : s2[0] + "年" + s2[1] + "月" + s2[2] + "日";
-                                g.DrawString(ss, new Font("宋体", 9), Brushes.Black, new RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
+                                string[] dateParts = ReportData.ImportRecords[i].jkjlTime.Split('-');
+                                string date = dateParts.Length < 3 ? ReportData.ImportRecords[i].jkjlTime : dateParts[0] + "年" + dateParts[1] + "月" + dateParts[2] + "日";
+                                g.DrawString(date, new Font("宋体", 9), Brushes.Black, new RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
                                 g.DrawLine(pen2, CmToPx(5.5), CmToPx(UseY), CmToPx(5.5), CmToPx(UseY + 0.6));
                                 UseX = 5.5;
                                 Dwith = 1.7;
@@ -1168,9 +1168,9 @@ namespace IxriBex
                                     UseX = 3;
                                     Dwith = 2.5;
                                     DHigth = 0.6;
-                                    string[] s2 = ReportData.ProductionRecords[i].scjlSTime.Split('-');
-                                    string ss = s2.Length < 3 ? ReportData.ProductionRecords[i].scjlSTime : s2[0] + "年" + s2[1] + "月" + s2[2] + "日";
-                                    g.DrawString(ss, new Font("宋体", 9), Brushes.Black, new RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
+                                    string[] dateParts = ReportData.ProductionRecords[i].scjlSTime.Split('-');
+                                    string date = dateParts.Length < 3 ? ReportData.ProductionRecords[i].scjlSTime : dateParts[0] + "年" + dateParts[1] + "月" + dateParts[2] + "日";
+                                    g.DrawString(date, new Font("宋体", 9), Brushes.Black, new RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
                                     g.DrawLine(pen2, CmToPx(5.5), CmToPx(UseY), CmToPx(5.5), CmToPx(UseY + 0.6));
                                     UseX = 5.5;
                                     Dwith = 2;
@@ -1249,9 +1249,9 @@ namespace IxriBex
                                         UseX = 3;
                                         Dwith = 2.5;
                                         DHigth = 0.6;
-                                        string[] s2 = ReportData.UsageRecords[i].zyjlTime.Split('-');
-                                        string ss = s2.Length < 3 ? ReportData.UsageRecords[i].zyjlTime : s2[0] + "年" + s2[1] + "月" + s2[2] + "日";
-                                        g.DrawString(ss, new Font("宋体", 9), Brushes.Black, new RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
+                                        string[] dateParts = ReportData.UsageRecords[i].zyjlTime.Split('-');
+                                        string date = dateParts.Length < 3 ? ReportData.UsageRecords[i].zyjlTime : dateParts[0] + "年" + dateParts[1] + "月" + dateParts[2] + "日";
+                                        g.DrawString(date, new Font("宋体", 9), Brushes.Black, new RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
                                         g.DrawLine(pen2, CmToPx(5.5), CmToPx(UseY), CmToPx(5.5), CmToPx(UseY + 0.6));
                                         UseX = 5.5;
                                         Dwith = 1.7;

@@ -269,12 +269,12 @@ namespace IxriBex
 
                 // YJSCtime with at least two '-' separators prints as a date, and with fewer as it
                 // stands. Example: "2015-3-8" prints as 2015年3月8日.
-                string[] tmp = Report.YJSCtime.Split('-');
-                string tt = tmp.Length < 3 ? Report.YJSCtime : tmp[0] + "年" + tmp[1] + "月" + tmp[2] + "日";
+                string[] dateParts = Report.YJSCtime.Split('-');
+                string date = dateParts.Length < 3 ? Report.YJSCtime : dateParts[0] + "年" + dateParts[1] + "月" + dateParts[2] + "日";
                 UseX = 13;
                 Dwith = 5;
                 DHigth = 0.6;
-                g.DrawString(tt, new System.Drawing.Font("宋体", 9f), Brushes.Black, new RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
+                g.DrawString(date, new System.Drawing.Font("宋体", 9f), Brushes.Black, new RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
 
 
                 UseY = UseY + DHigth;
