@@ -449,9 +449,9 @@ namespace IxriBex
                     int jjj = NewCRCndbg.OperationStatements.Count;
                     for (int i = 0; i < jjj; i++)
                     {
-                        string iss = (i + 1).ToString();
+                        string rowNumber = (i + 1).ToString();
                         UseX = 1.8; Dwith = 1.2; DHigth = 0.6;
-                        g.DrawString(iss, new Font("宋体", 9), System.Drawing.Brushes.Black,
+                        g.DrawString(rowNumber, new Font("宋体", 9), System.Drawing.Brushes.Black,
                                      new System.Drawing.RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
                         g.DrawLine(this.pen2, CmToPx(3.0), CmToPx(UseY), CmToPx(3.0), CmToPx(UseY + 0.6));
 
@@ -521,9 +521,9 @@ namespace IxriBex
                     int jjj = NewCRCndbg.OperationStatements.Count;
                     for (int i = ix; i < jjj; i++)
                     {
-                        string iss = (i + 1).ToString();
+                        string rowNumber = (i + 1).ToString();
                         UseX = 1.8; Dwith = 1.2; DHigth = 0.6;
-                        g.DrawString(iss, new Font("宋体", 9), System.Drawing.Brushes.Black,
+                        g.DrawString(rowNumber, new Font("宋体", 9), System.Drawing.Brushes.Black,
                                      new System.Drawing.RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
                         g.DrawLine(this.pen2, CmToPx(3.0), CmToPx(UseY), CmToPx(3.0), CmToPx(UseY + 0.6));
 
@@ -597,9 +597,9 @@ namespace IxriBex
                     int jjj = NewCRCndbg.InvestmentStatements.Count;
                     for (int i = 0; i < jjj; i++)
                     {
-                        string iss = (i + 1).ToString();
+                        string rowNumber = (i + 1).ToString();
                         UseX = 1.8; Dwith = 1.2; DHigth = 0.6;
-                        g.DrawString(iss, new Font("宋体", 9), System.Drawing.Brushes.Black,
+                        g.DrawString(rowNumber, new Font("宋体", 9), System.Drawing.Brushes.Black,
                                      new System.Drawing.RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
                         g.DrawLine(this.pen2, CmToPx(3.0), CmToPx(UseY), CmToPx(3.0), CmToPx(UseY + 0.6));
 
@@ -667,9 +667,9 @@ namespace IxriBex
                     int jjj = NewCRCndbg.InvestmentStatements.Count;
                     for (int i = ix2; i < jjj; i++)
                     {
-                        string iss = (i + 1).ToString();
+                        string rowNumber = (i + 1).ToString();
                         UseX = 1.8; Dwith = 1.2; DHigth = 0.6;
-                        g.DrawString(iss, new Font("宋体", 9), System.Drawing.Brushes.Black,
+                        g.DrawString(rowNumber, new Font("宋体", 9), System.Drawing.Brushes.Black,
                                      new System.Drawing.RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
                         g.DrawLine(this.pen2, CmToPx(3.0), CmToPx(UseY), CmToPx(3.0), CmToPx(UseY + 0.6));
 
@@ -1044,9 +1044,9 @@ namespace IxriBex
                             jjj = NewCRCndbg.OperationRecords[i2].Entries.Count;
                             for (int i = 0; i < jjj; i++)
                             {
-                                string iss = (i + 1).ToString();
+                                string rowNumber = (i + 1).ToString();
                                 UseX = 1.8; Dwith = 1.2; DHigth = 0.6;
-                                g.DrawString(iss, new Font("宋体", 9), System.Drawing.Brushes.Black,
+                                g.DrawString(rowNumber, new Font("宋体", 9), System.Drawing.Brushes.Black,
                                              new System.Drawing.RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
                                 g.DrawLine(this.pen2, CmToPx(3.0), CmToPx(UseY), CmToPx(3.0), CmToPx(UseY + 0.6));
 
@@ -1334,9 +1334,9 @@ namespace IxriBex
 
                         for (int i = 0; i < ii1; i++)
                         {
-                            string iss = (i + 1).ToString();
+                            string rowNumber = (i + 1).ToString();
                             UseX = 1.8; Dwith = 1.2; DHigth = 0.6;
-                            g.DrawString(iss, new Font("宋体", 9), System.Drawing.Brushes.Black,
+                            g.DrawString(rowNumber, new Font("宋体", 9), System.Drawing.Brushes.Black,
                                          new System.Drawing.RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
                             g.DrawLine(this.pen2, CmToPx(3.0), CmToPx(UseY), CmToPx(3.0), CmToPx(UseY + 0.6));
 
@@ -1425,9 +1425,9 @@ namespace IxriBex
 
                         for (int i = 0; i < ii2; i++)
                         {
-                            string iss = (i + 1).ToString();
+                            string rowNumber = (i + 1).ToString();
                             UseX = 1.8; Dwith = 1.2; DHigth = 0.6;
-                            g.DrawString(iss, new Font("宋体", 9), System.Drawing.Brushes.Black,
+                            g.DrawString(rowNumber, new Font("宋体", 9), System.Drawing.Brushes.Black,
                                          new System.Drawing.RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
                             g.DrawLine(this.pen2, CmToPx(3.0), CmToPx(UseY), CmToPx(3.0), CmToPx(UseY + 0.6));
 
@@ -1519,9 +1519,9 @@ namespace IxriBex
 
                         for (int i = 0; i < ii3; i++)
                         {
-                            string iss = (i + 1).ToString();
+                            string rowNumber = (i + 1).ToString();
                             UseX = 1.8; Dwith = 1.2; DHigth = 0.6;
-                            g.DrawString(iss, new Font("宋体", 9), System.Drawing.Brushes.Black,
+                            g.DrawString(rowNumber, new Font("宋体", 9), System.Drawing.Brushes.Black,
                                          new System.Drawing.RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
                             g.DrawLine(this.pen2, CmToPx(3.0), CmToPx(UseY), CmToPx(3.0), CmToPx(UseY + 0.6));
 
@@ -1974,9 +1974,9 @@ namespace IxriBex
                     int jjj = NewCRCndbg.InvestmentRecords[i3].ImportRecords.Count;
                     for (int i = ii1; i < jjj; i++)
                     {
-                        string iss = (i + 1).ToString();
+                        string rowNumber = (i + 1).ToString();
                         UseX = 1.8; Dwith = 1.2; DHigth = 0.6;
-                        g.DrawString(iss, new Font("宋体", 9), System.Drawing.Brushes.Black,
+                        g.DrawString(rowNumber, new Font("宋体", 9), System.Drawing.Brushes.Black,
                                      new System.Drawing.RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
                         g.DrawLine(this.pen2, CmToPx(3.0), CmToPx(UseY), CmToPx(3.0), CmToPx(UseY + 0.6));
 
@@ -2076,9 +2076,9 @@ namespace IxriBex
                     int jjj = NewCRCndbg.InvestmentRecords[i3].ProductionRecords.Count;
                     for (int i = ii2; i < jjj; i++)
                     {
-                        string iss = (i + 1).ToString();
+                        string rowNumber = (i + 1).ToString();
                         UseX = 1.8; Dwith = 1.2; DHigth = 0.6;
-                        g.DrawString(iss, new Font("宋体", 9), System.Drawing.Brushes.Black,
+                        g.DrawString(rowNumber, new Font("宋体", 9), System.Drawing.Brushes.Black,
                                      new System.Drawing.RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
                         g.DrawLine(this.pen2, CmToPx(3.0), CmToPx(UseY), CmToPx(3.0), CmToPx(UseY + 0.6));
 
@@ -2174,9 +2174,9 @@ namespace IxriBex
                     int jjj = NewCRCndbg.InvestmentRecords[i3].UsageRecords.Count;
                     for (int i = ii3; i < jjj; i++)
                     {
-                        string iss = (i + 1).ToString();
+                        string rowNumber = (i + 1).ToString();
                         UseX = 1.8; Dwith = 1.2; DHigth = 0.6;
-                        g.DrawString(iss, new Font("宋体", 9), System.Drawing.Brushes.Black,
+                        g.DrawString(rowNumber, new Font("宋体", 9), System.Drawing.Brushes.Black,
                                      new System.Drawing.RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
                         g.DrawLine(this.pen2, CmToPx(3.0), CmToPx(UseY), CmToPx(3.0), CmToPx(UseY + 0.6));
 

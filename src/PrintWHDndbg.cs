@@ -302,11 +302,11 @@ namespace IxriBex
                     for (; i < j; i++)
                     {
                         // Row numbers are 1-based.
-                        string str1 = (i + 1).ToString();
+                        string rowNumber = (i + 1).ToString();
                         UseX = 1.8;
                         Dwith = 1.2;
                         DHigth = 0.6;
-                        g.DrawString(str1, new Font("宋体", 9), Brushes.Black, new RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
+                        g.DrawString(rowNumber, new Font("宋体", 9), Brushes.Black, new RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
                         g.DrawLine(pen2, CmToPx(3.0), CmToPx(UseY), CmToPx(3.0), CmToPx(UseY + 0.6));
 
                         UseX = 3.0;
@@ -412,11 +412,11 @@ namespace IxriBex
                         {
                             // Numbering continues from the first page, so the first appendix row
                             // is 19.
-                            string str1 = (j + 1).ToString();
+                            string rowNumber = (j + 1).ToString();
                             UseX = 1.8;
                             Dwith = 1.2;
                             DHigth = 0.6;
-                            g.DrawString(str1, new Font("宋体", 9), Brushes.Black, new RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
+                            g.DrawString(rowNumber, new Font("宋体", 9), Brushes.Black, new RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
                             g.DrawLine(pen2, CmToPx(3.0), CmToPx(UseY), CmToPx(3.0), CmToPx(UseY + 0.6));
 
                             UseX = 3.0;

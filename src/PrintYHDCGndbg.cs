@@ -450,11 +450,11 @@ namespace IxriBex
                     g.DrawLine(pen2, CmToPx(1.8), CmToPx(UseY), CmToPx(18.3), CmToPx(UseY));
                     for (int i = 0; i < i1; i++)
                     {
-                        string s1 = (i + 1).ToString();
+                        string rowNumber = (i + 1).ToString();
                         UseX = 1.8;
                         Dwith = 1.2;
                         DHigth = 0.6;
-                        g.DrawString(s1, new Font("宋体", 9), Brushes.Black, new RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
+                        g.DrawString(rowNumber, new Font("宋体", 9), Brushes.Black, new RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
                         g.DrawLine(pen2, CmToPx(3), CmToPx(UseY), CmToPx(3), CmToPx(UseY + 0.6));
                         UseX = 3;
                         Dwith = 2.5;
@@ -539,11 +539,11 @@ namespace IxriBex
                     g.DrawLine(pen2, CmToPx(1.8), CmToPx(UseY), CmToPx(18.3), CmToPx(UseY));
                     for (int i = 0; i < i2; i++)
                     {
-                        string s1 = (i + 1).ToString();
+                        string rowNumber = (i + 1).ToString();
                         UseX = 1.8;
                         Dwith = 1.2;
                         DHigth = 0.6;
-                        g.DrawString(s1, new Font("宋体", 9), Brushes.Black, new RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
+                        g.DrawString(rowNumber, new Font("宋体", 9), Brushes.Black, new RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
                         g.DrawLine(pen2, CmToPx(3), CmToPx(UseY), CmToPx(3), CmToPx(UseY + 0.6));
                         UseX = 3;
                         Dwith = 2.5;
@@ -626,11 +626,11 @@ namespace IxriBex
                     g.DrawLine(pen2, CmToPx(1.8), CmToPx(UseY), CmToPx(18.3), CmToPx(UseY));
                     for (int i = 0; i < i3; i++)
                     {
-                        string s1 = (i + 1).ToString();
+                        string rowNumber = (i + 1).ToString();
                         UseX = 1.8;
                         Dwith = 1.2;
                         DHigth = 0.6;
-                        g.DrawString(s1, new Font("宋体", 9), Brushes.Black, new RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
+                        g.DrawString(rowNumber, new Font("宋体", 9), Brushes.Black, new RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
                         g.DrawLine(pen2, CmToPx(3), CmToPx(UseY), CmToPx(3), CmToPx(UseY + 0.6));
                         UseX = 3;
                         Dwith = 2.5;
@@ -1068,11 +1068,11 @@ namespace IxriBex
                             int id = ReportData.ImportRecords.Count;
                             for (int i = i1; i < id; i++)
                             {
-                                string s1 = (i + 1).ToString();
+                                string rowNumber = (i + 1).ToString();
                                 UseX = 1.8;
                                 Dwith = 1.2;
                                 DHigth = 0.6;
-                                g.DrawString(s1, new Font("宋体", 9), Brushes.Black, new RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
+                                g.DrawString(rowNumber, new Font("宋体", 9), Brushes.Black, new RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
                                 g.DrawLine(pen2, CmToPx(3), CmToPx(UseY), CmToPx(3), CmToPx(UseY + 0.6));
                                 UseX = 3;
                                 Dwith = 2.5;
@@ -1159,11 +1159,11 @@ namespace IxriBex
                                 int i1 = 1;
                                 for (int i = i2; i < id; i++)
                                 {
-                                    string s1 = (i + 1).ToString();
+                                    string rowNumber = (i + 1).ToString();
                                     UseX = 1.8;
                                     Dwith = 1.2;
                                     DHigth = 0.6;
-                                    g.DrawString(s1, new Font("宋体", 9), Brushes.Black, new RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
+                                    g.DrawString(rowNumber, new Font("宋体", 9), Brushes.Black, new RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
                                     g.DrawLine(pen2, CmToPx(3), CmToPx(UseY), CmToPx(3), CmToPx(UseY + 0.6));
                                     UseX = 3;
                                     Dwith = 2.5;
@@ -1240,11 +1240,11 @@ namespace IxriBex
                                     int id = ReportData.UsageRecords.Count;
                                     for (int i = i3; i < id; i++)
                                     {
-                                        string s1 = (i + 1).ToString();
+                                        string rowNumber = (i + 1).ToString();
                                         UseX = 1.8;
                                         Dwith = 1.2;
                                         DHigth = 0.6;
-                                        g.DrawString(s1, new Font("宋体", 9), Brushes.Black, new RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
+                                        g.DrawString(rowNumber, new Font("宋体", 9), Brushes.Black, new RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
                                         g.DrawLine(pen2, CmToPx(3), CmToPx(UseY), CmToPx(3), CmToPx(UseY + 0.6));
                                         UseX = 3;
                                         Dwith = 2.5;

@@ -629,11 +629,11 @@ namespace IxriBex
                     {
 
                         // Row numbers start at 1 and follow list order.
-                        string tmpv = (i + 1).ToString();
+                        string rowNumber = (i + 1).ToString();
                         UseX = 1.8;
                         Dwith = 1.2;
                         DHigth = 0.6;
-                        g.DrawString(tmpv, new System.Drawing.Font("宋体", 9f), Brushes.Black, new RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
+                        g.DrawString(rowNumber, new System.Drawing.Font("宋体", 9f), Brushes.Black, new RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat2);
                         g.DrawLine(pen2, CmToPx(3), CmToPx(UseY), CmToPx(3), CmToPx(UseY + 0.6));
                         UseX = 3;
                         Dwith = 8.3;
