@@ -717,9 +717,9 @@ namespace IxriBex
                     g.DrawRectangle(this.pen1, CmToPx(1.8), CmToPx(4.2), CmToPx(16.5), CmToPx(22.8));
                     // Shows position and total, for example "2/5", using the count field
                     // JYYHDBGznum rather than the list length.
-                    string aa = (i2 + 1).ToString() + "/" + NewCRCndbg.JYYHDBGznum;
+                    string formNumber = (i2 + 1).ToString() + "/" + NewCRCndbg.JYYHDBGznum;
                     UseX = 15.0; UseY = 2.0; Dwith = 3.0; DHigth = 0.8;
-                    g.DrawString("序号：" + aa, new Font("宋体", 10, FontStyle.Bold), System.Drawing.Brushes.Black,
+                    g.DrawString("序号：" + formNumber, new Font("宋体", 10, FontStyle.Bold), System.Drawing.Brushes.Black,
                                  new System.Drawing.RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat41);
                     //打印表头
                     UseX = 1.8; UseY = 3.25; Dwith = 16.8; DHigth = 0.8;
@@ -1131,9 +1131,9 @@ namespace IxriBex
                     //打印外框
                     g.DrawRectangle(this.pen1, CmToPx(1.8), CmToPx(4.2), CmToPx(16.5), CmToPx(22.8));
                     // Shows position and total, using the count field CGYHDBGznum.
-                    string aa = (i3 + 1).ToString() + "/" + NewCRCndbg.CGYHDBGznum;
+                    string formNumber = (i3 + 1).ToString() + "/" + NewCRCndbg.CGYHDBGznum;
                     UseX = 15.0; UseY = 2.0; Dwith = 3.0; DHigth = 0.8;
-                    g.DrawString("序号：" + aa, new Font("宋体", 10, FontStyle.Bold), System.Drawing.Brushes.Black,
+                    g.DrawString("序号：" + formNumber, new Font("宋体", 10, FontStyle.Bold), System.Drawing.Brushes.Black,
                                  new System.Drawing.RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat41);
                     //打印表头
                     UseX = 1.8; UseY = 3.25; Dwith = 16.8; DHigth = 0.8;
@@ -1597,9 +1597,9 @@ namespace IxriBex
                 {
                     this.printSn1(g);
                     this.printSn2(g);
-                    string aa = (i3 + 1).ToString() + "/" + NewCRCndbg.CGYHDBGznum;
+                    string formNumber = (i3 + 1).ToString() + "/" + NewCRCndbg.CGYHDBGznum;
                     UseX = 15.0; UseY = 2.0; Dwith = 3.0; DHigth = 0.8;
-                    g.DrawString("序号：" + aa, new Font("宋体", 10, FontStyle.Bold), System.Drawing.Brushes.Black,
+                    g.DrawString("序号：" + formNumber, new Font("宋体", 10, FontStyle.Bold), System.Drawing.Brushes.Black,
                                  new System.Drawing.RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat41);
 
                     //打印外框
@@ -1941,9 +1941,9 @@ namespace IxriBex
             {
                 this.printSn1(g);
                 this.printSn2(g);
-                string aa = (i3 + 1).ToString() + "/" + NewCRCndbg.CGYHDBGznum;
+                string formNumber = (i3 + 1).ToString() + "/" + NewCRCndbg.CGYHDBGznum;
                 UseX = 15.0; UseY = 2.0; Dwith = 3.0; DHigth = 0.8;
-                g.DrawString("序号：" + aa, new Font("宋体", 10, FontStyle.Bold), System.Drawing.Brushes.Black,
+                g.DrawString("序号：" + formNumber, new Font("宋体", 10, FontStyle.Bold), System.Drawing.Brushes.Black,
                              new System.Drawing.RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat41);
 
                 //打印外框
@@ -2043,9 +2043,9 @@ namespace IxriBex
             {
                 this.printSn1(g);
                 this.printSn2(g);
-                string aa = (i3 + 1).ToString() + "/" + NewCRCndbg.CGYHDBGznum;
+                string formNumber = (i3 + 1).ToString() + "/" + NewCRCndbg.CGYHDBGznum;
                 UseX = 15.0; UseY = 2.0; Dwith = 3.0; DHigth = 0.8;
-                g.DrawString("序号：" + aa, new Font("宋体", 10, FontStyle.Bold), System.Drawing.Brushes.Black,
+                g.DrawString("序号：" + formNumber, new Font("宋体", 10, FontStyle.Bold), System.Drawing.Brushes.Black,
                              new System.Drawing.RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat41);
 
 
@@ -2141,9 +2141,9 @@ namespace IxriBex
             {
                 this.printSn1(g);
                 this.printSn2(g);
-                string aa = (i3 + 1).ToString() + "/" + NewCRCndbg.CGYHDBGznum;
+                string formNumber = (i3 + 1).ToString() + "/" + NewCRCndbg.CGYHDBGznum;
                 UseX = 15.0; UseY = 2.0; Dwith = 3.0; DHigth = 0.8;
-                g.DrawString("序号：" + aa, new Font("宋体", 10, FontStyle.Bold), System.Drawing.Brushes.Black,
+                g.DrawString("序号：" + formNumber, new Font("宋体", 10, FontStyle.Bold), System.Drawing.Brushes.Black,
                              new System.Drawing.RectangleF(CmToPx(UseX), CmToPx(UseY), CmToPx(Dwith), CmToPx(DHigth)), aRectFormat41);
 
                 //打印外框
@@ -2288,8 +2288,8 @@ namespace IxriBex
         {
             if (NewCRCndbg.SN.Length != 0)
             {
-                Tool too = new Tool();
-                too.PrintCode39(NewCRCndbg.SN, g, CmToPx(2.0), CmToPx(1));
+                Tool tool = new Tool();
+                tool.PrintCode39(NewCRCndbg.SN, g, CmToPx(2.0), CmToPx(1));
             }
         }
 

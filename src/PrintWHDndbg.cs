@@ -466,8 +466,8 @@ namespace IxriBex
             // not 0, that depends on the report already carrying one.
             if (Report.SerialNumber.Length > 0)
             {
-                Tool tl = new Tool();
-                tl.PrintCode39(Report.SerialNumber, g, CmToPx(2.0f), CmToPx(1.0f));
+                Tool tool = new Tool();
+                tool.PrintCode39(Report.SerialNumber, g, CmToPx(2.0f), CmToPx(1.0f));
             }
         }
 

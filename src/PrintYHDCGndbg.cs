@@ -1315,8 +1315,8 @@ namespace IxriBex
             // barcode even though printSn1 prints no text for it.
             if (ReportData.SerialNumber.Length > 0)
             {
-                Tool barcodeTool = new Tool();
-                barcodeTool.PrintCode39(ReportData.SerialNumber, g, CmToPx(2), CmToPx(1));
+                Tool tool = new Tool();
+                tool.PrintCode39(ReportData.SerialNumber, g, CmToPx(2), CmToPx(1));
             }
         }
         /// <summary>
