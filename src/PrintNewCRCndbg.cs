@@ -109,9 +109,9 @@ namespace IxriBex
         {
             if (dpiX == 0 || dpiY == 0)
             {
-                PrinterResolution pkSize = e.PageSettings.PrinterSettings.DefaultPageSettings.PrinterResolution;
-                dpiX = pkSize.X;
-                dpiY = pkSize.Y;
+                PrinterResolution resolution = e.PageSettings.PrinterSettings.DefaultPageSettings.PrinterResolution;
+                dpiX = resolution.X;
+                dpiY = resolution.Y;
             }
         }
         //厘米转像素

@@ -79,9 +79,9 @@ namespace IxriBex
         {
             if ((dpiX == 0) && (dpiY == 0))
             {
-                PrinterResolution res = e.PageSettings.PrinterSettings.DefaultPageSettings.PrinterResolution;
-                dpiX = res.X;
-                dpiY = res.Y;
+                PrinterResolution resolution = e.PageSettings.PrinterSettings.DefaultPageSettings.PrinterResolution;
+                dpiX = resolution.X;
+                dpiY = resolution.Y;
             }
         }
 

@@ -85,9 +85,9 @@ namespace IxriBex
             // read, so a printer that reports zero is queried again on every call.
             if (dpiX == 0 || dpiY == 0)
             {
-                PrinterResolution pkResolution = e.PageSettings.PrinterSettings.DefaultPageSettings.PrinterResolution;
-                dpiX = pkResolution.X;
-                dpiY = pkResolution.Y;
+                PrinterResolution resolution = e.PageSettings.PrinterSettings.DefaultPageSettings.PrinterResolution;
+                dpiX = resolution.X;
+                dpiY = resolution.Y;
             }
         }
         /// <summary>
