@@ -16,7 +16,7 @@ namespace IxriBex
 
         /// <summary>
         /// Zero-based running page index. It is increased every time HasMorePages is set, and
-        /// printGage shows it plus one.
+        /// printPageNumber shows it plus one.
         /// </summary>
         private int page;
         /// <summary>
@@ -380,7 +380,7 @@ namespace IxriBex
                 // Clear F1 before setting the follow-on flags, so the next call falls through to
                 // the first section that has data.
                 F1 = 0;
-                this.printGage(g);
+                this.printPageNumber(g);
 
                 // Each later section is queued only when its list is non-null and non-empty. An
                 // empty report gets just the cover page, unless the F12 step finds investment
@@ -473,7 +473,7 @@ namespace IxriBex
                         {
                             if (jjj - 36 > 0)
                             {
-                                this.printGage(g);
+                                this.printPageNumber(g);
                                 F3 = 1;
                                 ix = 36;
                                 this.page = this.page + 1;
@@ -485,7 +485,7 @@ namespace IxriBex
                     }
                 }
 
-                this.printGage(g);
+                this.printPageNumber(g);
                 this.F2 = 0;
 
             }
@@ -545,7 +545,7 @@ namespace IxriBex
                         {
                              if (jjj - 38 - ix > 0)
                             {
-                                this.printGage(g);
+                                this.printPageNumber(g);
                                 ix = ix + 38;
                                 this.page = this.page + 1;
                                 e.HasMorePages = true; 
@@ -556,7 +556,7 @@ namespace IxriBex
 
                     }
                 }
-                this.printGage(g);
+                this.printPageNumber(g);
                 this.F3 = 0;
 
             }
@@ -619,7 +619,7 @@ namespace IxriBex
                         {
                             if (jjj - 36 > 0)
                             {
-                                this.printGage(g);
+                                this.printPageNumber(g);
                                 F5 = 1;
                                 ix2 = 36;
                                 this.page = this.page + 1;
@@ -631,7 +631,7 @@ namespace IxriBex
                     }
                 }
 
-                this.printGage(g);
+                this.printPageNumber(g);
                 this.F4 = 0;
 
             }
@@ -686,13 +686,13 @@ namespace IxriBex
                         UseY = UseY + (DHigth);
                         g.DrawLine(this.pen2, CmToPx(1.8), CmToPx(UseY), CmToPx(18.3), CmToPx(UseY));
 
-                        this.printGage(g);
+                        this.printPageNumber(g);
 
                         if (q == 38)
                         {
                             if (jjj - 38 - ix2 > 0)
                             {
-                                this.printGage(g);
+                                this.printPageNumber(g);
                                 ix2 = ix2 + 38;
                                 this.page = this.page + 1;
                                 e.HasMorePages = true;
@@ -703,7 +703,7 @@ namespace IxriBex
 
                     }
                 }
-                this.printGage(g);
+                this.printPageNumber(g);
                 this.F5 = 0;
 
             }
@@ -1111,7 +1111,7 @@ namespace IxriBex
                     // return keeps the trailing block from adding a second page request.
                     if (NewCRCndbg.OperationRecords.Count > (i2 + 1))
                     {
-                        this.printGage(g);
+                        this.printPageNumber(g);
                         i2 = i2 + 1;
                         this.page = this.page + 1;
                         e.HasMorePages = true;
@@ -1119,7 +1119,7 @@ namespace IxriBex
                     }
                 }
 
-                this.printGage(g);
+                this.printPageNumber(g);
                 this.F6 = 0;
             }
             else if (F7 > 0)
@@ -1582,7 +1582,7 @@ namespace IxriBex
 
 
 
-                this.printGage(g);
+                this.printPageNumber(g);
                 this.F7 = 0;
                 // Every investment record gets a second page for exposure, emissions and effects,
                 // printed right after its main page.
@@ -1931,7 +1931,7 @@ namespace IxriBex
 
 
 
-                this.printGage(g);
+                this.printPageNumber(g);
                 this.F8 = 0;
 
 
@@ -2020,7 +2020,7 @@ namespace IxriBex
                         {
                             if (jjj - ii1 - 38 > 0)
                             {
-                                this.printGage(g);
+                                this.printPageNumber(g);
                                 ii1 = ii1 + 38;
                                 this.page = this.page + 1;
                                 e.HasMorePages = true;
@@ -2033,7 +2033,7 @@ namespace IxriBex
                 }
 
 
-                this.printGage(g);
+                this.printPageNumber(g);
                 this.F9 = 0;
 
 
@@ -2117,7 +2117,7 @@ namespace IxriBex
                         {
                             if (jjj - ii2 - 38 > 0)
                             {
-                                this.printGage(g);
+                                this.printPageNumber(g);
                                 ii2 = ii2 + 38;
                                 this.page = this.page + 1;
                                 e.HasMorePages = true;
@@ -2131,7 +2131,7 @@ namespace IxriBex
                 }
 
 
-                this.printGage(g);
+                this.printPageNumber(g);
                 this.F10 = 0;
 
 
@@ -2224,7 +2224,7 @@ namespace IxriBex
                         {
                             if (jjj - ii3 - 38 > 0)
                             {
-                                this.printGage(g);
+                                this.printPageNumber(g);
                                 ii3 = ii3 + 38;
                                 this.page = this.page + 1;
                                 e.HasMorePages = true;
@@ -2237,7 +2237,7 @@ namespace IxriBex
                 }
 
 
-                this.printGage(g);
+                this.printPageNumber(g);
                 this.F11 = 0;
 
 
@@ -2310,13 +2310,12 @@ namespace IxriBex
         /// Draws the one-based page number at a fixed spot, 400 by 1100 in Graphics units (near the
         /// bottom centre of a portrait page at 1/100 inch).
         /// </summary>
-        private void printGage(Graphics g)
+        private void printPageNumber(Graphics g)
         {
-            // This local hides the field, so the shown number is page + 1 and the field itself is
-            // not changed.
-            int page = this.page + 1;
+            // page counts from 0, so the number shown is page + 1; the field itself is not changed.
+            int pageNumber = page + 1;
 
-            g.DrawString(page.ToString(), new Font("宋体", 10), Brushes.Black, 400, 1100);
+            g.DrawString(pageNumber.ToString(), new Font("宋体", 10), Brushes.Black, 400, 1100);
 
         }
 

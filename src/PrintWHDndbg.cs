@@ -482,12 +482,12 @@ namespace IxriBex
         }
 
         //设置页码
-        private void printGage(Graphics g)
+        private void printPageNumber(Graphics g)
         {
             // page is zero-based, so the number shown is page + 1. The position is in hundredths
             // of an inch.
-            int gage = page + 1;
-            g.DrawString(gage.ToString() + "/" + ps.ToString(), new Font("宋体", 10), Brushes.Black, 400, 1100);
+            int pageNumber = page + 1;
+            g.DrawString(pageNumber.ToString() + "/" + ps.ToString(), new Font("宋体", 10), Brushes.Black, 400, 1100);
         }
 
         /// <summary> 

@@ -1330,14 +1330,14 @@ namespace IxriBex
                 g.DrawString("SN:" + Tool.GetPrintIDString(ReportData.SerialNumber), new Font("宋体", 10, FontStyle.Bold), Brushes.Black, CmToPx(2), CmToPx(2));
             }
         }
-        private void printGage(Graphics g)
+        private void printPageNumber(Graphics g)
         {
             // page counts from 0, so one is added to show the number as 1-based, over the total
             // ps.
-            int xy = page + 1;
+            int pageNumber = page + 1;
             // Position is in hundredths of an inch, so 400, 1100 is 4 inches across and 11 inches
             // down.
-            g.DrawString(xy.ToString() + "/" + ps.ToString(), new Font("宋体", 10), Brushes.Black, 400, 1100);
+            g.DrawString(pageNumber.ToString() + "/" + ps.ToString(), new Font("宋体", 10), Brushes.Black, 400, 1100);
         }
     }
 }

@@ -708,12 +708,12 @@ namespace IxriBex
             }
         }
 
-        private void printGage(Graphics g)
+        private void printPageNumber(Graphics g)
         {
-            int tmp = page + 1;
+            int pageNumber = page + 1;
             // The page number is placed in raw device units, not converted from centimetres. It
             // reads page + 1 over ps, and ps is fixed at 1.
-            g.DrawString(tmp.ToString() + "/" + ps.ToString(), new System.Drawing.Font("宋体", 10f), Brushes.Black, 400, 1100);
+            g.DrawString(pageNumber.ToString() + "/" + ps.ToString(), new System.Drawing.Font("宋体", 10f), Brushes.Black, 400, 1100);
         }
         #endregion
     }
