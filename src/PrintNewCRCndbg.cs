@@ -201,8 +201,8 @@ namespace IxriBex
             // only on the first call because F1 is cleared below.
             if (F1 > 0)
             {
-                this.printSn1(g);
-                this.printSn2(g);
+                this.printSnText(g);
+                this.printSnBarcode(g);
                 //打印外框
                 g.DrawRectangle(this.pen1, CmToPx(1.8), CmToPx(3.0), CmToPx(16.5), CmToPx(24.0));
 
@@ -416,8 +416,8 @@ namespace IxriBex
             //表一 
             else if (F2 > 0)
             {
-                this.printSn1(g);
-                this.printSn2(g);
+                this.printSnText(g);
+                this.printSnBarcode(g);
                 //打印外框
                 g.DrawRectangle(this.pen1, CmToPx(1.8), CmToPx(4.2), CmToPx(16.5), CmToPx(22.8));
                 //打印表头
@@ -491,8 +491,8 @@ namespace IxriBex
             }
             else if (F3 > 0)
             {
-                this.printSn1(g);
-                this.printSn2(g);
+                this.printSnText(g);
+                this.printSnBarcode(g);
                 //打印外框
                 g.DrawRectangle(this.pen1, CmToPx(1.8), CmToPx(3.0), CmToPx(16.5), CmToPx(24.0));
                 //打印表头
@@ -564,8 +564,8 @@ namespace IxriBex
             //表一 常规申报
             else if (F4 > 0)
             {
-                this.printSn1(g);
-                this.printSn2(g);
+                this.printSnText(g);
+                this.printSnBarcode(g);
                 //打印外框
                 g.DrawRectangle(this.pen1, CmToPx(1.8), CmToPx(4.2), CmToPx(16.5), CmToPx(22.8));
                 //打印表头
@@ -637,8 +637,8 @@ namespace IxriBex
             }
             else if (F5 > 0)
             {
-                this.printSn1(g);
-                this.printSn2(g);
+                this.printSnText(g);
+                this.printSnBarcode(g);
                 //打印外框
                 g.DrawRectangle(this.pen1, CmToPx(1.8), CmToPx(3.0), CmToPx(16.5), CmToPx(24.0));
                 //打印表头
@@ -711,8 +711,8 @@ namespace IxriBex
             {
                 if (i2 + 1 <= NewCRCndbg.OperationRecords.Count)
                 {
-                    this.printSn1(g);
-                    this.printSn2(g);
+                    this.printSnText(g);
+                    this.printSnBarcode(g);
                     //打印外框
                     g.DrawRectangle(this.pen1, CmToPx(1.8), CmToPx(4.2), CmToPx(16.5), CmToPx(22.8));
                     // Shows position and total, for example "2/5", using the count field
@@ -1126,8 +1126,8 @@ namespace IxriBex
             {
                 if (i3 + 1 <= NewCRCndbg.InvestmentRecords.Count)
                 {
-                    this.printSn1(g);
-                    this.printSn2(g);
+                    this.printSnText(g);
+                    this.printSnBarcode(g);
                     //打印外框
                     g.DrawRectangle(this.pen1, CmToPx(1.8), CmToPx(4.2), CmToPx(16.5), CmToPx(22.8));
                     // Shows position and total, using the count field CGYHDBGznum.
@@ -1595,8 +1595,8 @@ namespace IxriBex
             {
                 if (i3 + 1 <= NewCRCndbg.InvestmentRecords.Count)
                 {
-                    this.printSn1(g);
-                    this.printSn2(g);
+                    this.printSnText(g);
+                    this.printSnBarcode(g);
                     string formNumber = (i3 + 1).ToString() + "/" + NewCRCndbg.CGYHDBGznum;
                     UseX = 15.0; UseY = 2.0; Dwith = 3.0; DHigth = 0.8;
                     g.DrawString("序号：" + formNumber, new Font("宋体", 10, FontStyle.Bold), System.Drawing.Brushes.Black,
@@ -1939,8 +1939,8 @@ namespace IxriBex
             }
             else if (F9 > 0)
             {
-                this.printSn1(g);
-                this.printSn2(g);
+                this.printSnText(g);
+                this.printSnBarcode(g);
                 string formNumber = (i3 + 1).ToString() + "/" + NewCRCndbg.CGYHDBGznum;
                 UseX = 15.0; UseY = 2.0; Dwith = 3.0; DHigth = 0.8;
                 g.DrawString("序号：" + formNumber, new Font("宋体", 10, FontStyle.Bold), System.Drawing.Brushes.Black,
@@ -2041,8 +2041,8 @@ namespace IxriBex
             }
             else if (F10 > 0)
             {
-                this.printSn1(g);
-                this.printSn2(g);
+                this.printSnText(g);
+                this.printSnBarcode(g);
                 string formNumber = (i3 + 1).ToString() + "/" + NewCRCndbg.CGYHDBGznum;
                 UseX = 15.0; UseY = 2.0; Dwith = 3.0; DHigth = 0.8;
                 g.DrawString("序号：" + formNumber, new Font("宋体", 10, FontStyle.Bold), System.Drawing.Brushes.Black,
@@ -2139,8 +2139,8 @@ namespace IxriBex
             }
             else if (F11 > 0)
             {
-                this.printSn1(g);
-                this.printSn2(g);
+                this.printSnText(g);
+                this.printSnBarcode(g);
                 string formNumber = (i3 + 1).ToString() + "/" + NewCRCndbg.CGYHDBGznum;
                 UseX = 15.0; UseY = 2.0; Dwith = 3.0; DHigth = 0.8;
                 g.DrawString("序号：" + formNumber, new Font("宋体", 10, FontStyle.Bold), System.Drawing.Brushes.Black,
@@ -2284,7 +2284,7 @@ namespace IxriBex
         /// <summary>
         /// Draws the SN as a Code 39 barcode at the top of every page, and only when an SN exists.
         /// </summary>
-        private void printSn2(Graphics g)
+        private void printSnBarcode(Graphics g)
         {
             if (NewCRCndbg.SN.Length != 0)
             {
@@ -2297,7 +2297,7 @@ namespace IxriBex
         /// Prints the SN as text through Tool.GetPrintIDString, below the barcode, unless it is
         /// blank.
         /// </summary>
-        private void printSn1(Graphics g)
+        private void printSnText(Graphics g)
         {
             if (NewCRCndbg.SN.Trim().Length > 0)
             {

@@ -171,8 +171,8 @@ namespace IxriBex
 
             if (F1 > 0)
             {
-                printSn1(g);
-                printSn2(g);
+                printSnText(g);
+                printSnBarcode(g);
                 // The frame is 16.5 × 24 cm, starting at (1.8, 3.0). Its bottom at 27.0 cm is the
                 // limit every page fills up to.
                 g.DrawRectangle(pen1, CmToPx(1.8), CmToPx(3.0f), CmToPx(16.5), CmToPx(24.0));
@@ -381,8 +381,8 @@ namespace IxriBex
                 // certificate table from ix.
                 if (F2 > 0)
                 {
-                    printSn1(g);
-                    printSn2(g);
+                    printSnText(g);
+                    printSnBarcode(g);
 
                     g.DrawRectangle(pen1, CmToPx(1.8), CmToPx(3.0f), CmToPx(16.5), CmToPx(24.0));
 
@@ -460,7 +460,7 @@ namespace IxriBex
             }
         }
 
-        private void printSn2(Graphics g)
+        private void printSnBarcode(Graphics g)
         {
             // The barcode is drawn at (2.0, 1.0) cm only when a serial number exists. With print
             // not 0, that depends on the report already carrying one.
@@ -471,7 +471,7 @@ namespace IxriBex
             }
         }
 
-        private void printSn1(Graphics g)
+        private void printSnText(Graphics g)
         {
             if (Report.SerialNumber.Trim().Length > 0)
             {

@@ -180,8 +180,8 @@ namespace IxriBex
             SerialNumber = ReportData.SerialNumber;
             if (F1 > 0)
             {
-                printSn1(g);
-                printSn2(g);
+                printSnText(g);
+                printSnBarcode(g);
                 // The outer frame runs from 1.8 cm to 18.3 cm across and from 3 cm to 27 cm down.
                 // Every full-width rule below uses the same 1.8–18.3 span so it meets the frame.
                 g.DrawRectangle(pen1, CmToPx(1.8), CmToPx(3), CmToPx(16.5), CmToPx(24));	// 画外框
@@ -682,8 +682,8 @@ namespace IxriBex
             {
                 if (F2 > 0)
                 {
-                    printSn1(g);
-                    printSn2(g);
+                    printSnText(g);
+                    printSnBarcode(g);
                     g.DrawRectangle(pen1, CmToPx(1.8), CmToPx(3), CmToPx(16.5), CmToPx(24));	// 画外框
                     // Each new page restarts the cursor at the top edge of the frame.
                     UseY = 3;
@@ -1039,8 +1039,8 @@ namespace IxriBex
                     // numbering running, so the first row here is numbered i1+1.
                     if (F3 > 0)
                     {
-                        printSn1(g);
-                        printSn2(g);
+                        printSnText(g);
+                        printSnBarcode(g);
                         g.DrawRectangle(pen1, CmToPx(1.8), CmToPx(3), CmToPx(16.5), CmToPx(24));	// 画外框
                         UseY = 3;
                         UseX = 1.8;
@@ -1131,8 +1131,8 @@ namespace IxriBex
                         // page-one share or a later start point.
                         if (F4 > 0)
                         {
-                            printSn1(g);
-                            printSn2(g);
+                            printSnText(g);
+                            printSnBarcode(g);
                             g.DrawRectangle(pen1, CmToPx(1.8), CmToPx(3), CmToPx(16.5), CmToPx(24));	// 画外框
                             UseY = 3;
                             UseX = 1.8;
@@ -1211,8 +1211,8 @@ namespace IxriBex
                             // This is the transfer continuation. It resumes at index i3.
                             if (F5 > 0)
                             {
-                                printSn1(g);
-                                printSn2(g);
+                                printSnText(g);
+                                printSnBarcode(g);
                                 g.DrawRectangle(pen1, CmToPx(1.8), CmToPx(3), CmToPx(16.5), CmToPx(24));	// 画外框
                                 UseY = 3;
                                 UseX = 1.8;
@@ -1309,10 +1309,10 @@ namespace IxriBex
         /// Draws the serial as a Code 39 barcode 2 cm from the left and 1 cm from the top of each
         /// page.
         /// </summary>
-        private void printSn2(Graphics g)
+        private void printSnBarcode(Graphics g)
         {
             // This checks the untrimmed length, so a serial made only of spaces still gets a
-            // barcode even though printSn1 prints no text for it.
+            // barcode even though printSnText prints no text for it.
             if (ReportData.SerialNumber.Length > 0)
             {
                 Tool tool = new Tool();
@@ -1323,7 +1323,7 @@ namespace IxriBex
         /// Prints the readable serial 1 cm below the barcode. Its format comes from
         /// Tool.GetPrintIDString.
         /// </summary>
-        private void printSn1(Graphics g)
+        private void printSnText(Graphics g)
         {
             if (ReportData.SerialNumber.Trim().Length > 0)
             {

@@ -169,7 +169,7 @@ namespace IxriBex
                 Report.SerialNumber = FormsAuthentication.HashPasswordForStoringInConfigFile(seed, "md5").Substring(0, 16);
             }
             // This copy must follow the generation step so that the public SerialNumber field
-            // matches what printSn1 and printSn2 read from Report.
+            // matches what printSnText and printSnBarcode read from Report.
             SerialNumber = Report.SerialNumber;
             // F1 is set to 1 and never changed in this class, so the whole form body is always
             // drawn. HasMorePages is never set, so the output is always a single page.
@@ -177,8 +177,8 @@ namespace IxriBex
             {
                 // The SN text and the barcode go above the form frame, which starts at 3 cm. They
                 // draw nothing when the record has no serial number.
-                printSn1(g);
-                printSn2(g);
+                printSnText(g);
+                printSnBarcode(g);
                 // This is the outer frame: 1.8 cm to 18.3 cm across and 3 cm to 27 cm down. Every
                 // full-width rule below uses these same 1.8 and 18.3 edges.
                 g.DrawRectangle(pen1, CmToPx(1.8), CmToPx(3), CmToPx(16.5), CmToPx(24));
@@ -686,10 +686,10 @@ namespace IxriBex
             }
         }
 
-        private void printSn2(Graphics g)
+        private void printSnBarcode(Graphics g)
         {
             // The barcode is drawn only when a serial number exists. The check does not trim,
-            // unlike printSn1, so a whitespace-only value produces a barcode but no SN text.
+            // unlike printSnText, so a whitespace-only value produces a barcode but no SN text.
             if (Report.SerialNumber.Length != 0)
             {
                 Tool tool = new Tool();
@@ -698,7 +698,7 @@ namespace IxriBex
                 tool.PrintCode39(Report.SerialNumber, g, CmToPx(2), CmToPx(1));
             }
         }
-        private void printSn1(Graphics g)
+        private void printSnText(Graphics g)
         {
             if (Report.SerialNumber.Trim().Length > 0)
             {
